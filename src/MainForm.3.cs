@@ -9,12 +9,6 @@ using System.Web.Security;
 using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA.ServiceJob;
 using VELNOLIA.Forms.Entrance;
-using VELNOLIA.Forms.AutoFilter;
-using VELNOLIA.Classes;
-using VELNOLIA.Forms.Others;
-using VELNOLIA.ViewUserControl;
-using VELNOLIA.UserForms;
-using VELNOLIA.Forms.ManageMent;
 
 namespace VELNOLIA
 {
@@ -93,6 +87,16 @@ namespace VELNOLIA
             // settings are.
             return long.TryParse(value, NumberStyles.Integer, CultureInfo.InvariantCulture, out number)
                 ? number.ToString(CultureInfo.InvariantCulture) : null;
+        }
+
+        /// <summary>
+        /// 记录集前缀 rs 的命名空间，供 SelectSingleNode("rs:data") 使用
+        /// </summary>
+        private static XmlNamespaceManager RowsetNs(XmlDocument doc)
+        {
+            XmlNamespaceManager nsm = new XmlNamespaceManager(doc.NameTable);
+            nsm.AddNamespace("rs", "urn:schemas-microsoft-com:rowset");
+            return nsm;
         }
 
         [MethodImpl(MethodImplOptions.NoInlining)]
@@ -209,11 +213,11 @@ namespace VELNOLIA
             // SelectSingleNode calls return null and the next line throws.
             myXmlDoc.LoadXml(strXml);
             string strSql = null;
-            if (myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes.Count > 0)
+            if (myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes.Count > 0)
             {
                 // Every row is inserted as it arrives, with no check for an existing row, so
                 // receiving the same rows twice stores them twice.
-                foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes)
+                foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes)
                 {
                     strSql = "insert into [City_Civil_Servant](SerialNumber,AllName,ShowNumber,Sex,notes"
                         + " ,CityName,SignUpTime)"
@@ -269,9 +273,9 @@ namespace VELNOLIA
             string strSql = null;
             // Same layout as the city response, with ProvinceName in place of CityName. Unlike the
             // city handler, this one sets no flag and loads no view.
-            if (myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes.Count > 0)
+            if (myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes.Count > 0)
             {
-                foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes)
+                foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes)
                 {
                     strSql = "insert into [Province_Civil_Servant](SerialNumber,AllName,ShowNumber,Sex,notes"
                         + " ,ProvinceName,SignUpTime)"
@@ -306,7 +310,7 @@ namespace VELNOLIA
             myXmlDoc.LoadXml(strXml);
             // Under rs:data, each child is a position row, except one child named flag that holds
             // the position numbers to remove.
-            foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes)
+            foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes)
             {
                 if (infoNode.Name == "flag") continue;
                 // Rows whose POSITION_NO is not an integer are skipped entirely, so no insert is
@@ -336,7 +340,7 @@ namespace VELNOLIA
             }
             // The flag child is required. Without it, SelectSingleNode returns null and the
             // handler throws after the inserts have already run.
-            delFlag = myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data/flag").InnerText;
+            delFlag = myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data/flag", RowsetNs(myXmlDoc)).InnerText;
             if (delFlag != "")
             {
                 // Comma-separated numbers are deleted one by one. For example, "12,,x,7" deletes
@@ -393,7 +397,7 @@ namespace VELNOLIA
             }
             string delFlag = "";
             myXmlDoc.LoadXml(strXml);
-            foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data").ChildNodes)
+            foreach (XmlNode infoNode in myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data", RowsetNs(myXmlDoc)).ChildNodes)
             {
                 // The same sync as for My_Position, applied to My_Favorites with the same flag
                 // rules.
@@ -419,7 +423,7 @@ namespace VELNOLIA
                          + ",'" + SqlText(infoNode.SelectSingleNode("UPDATE_DATE").InnerText) + "')");
                 }
             }
-            delFlag = myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data/flag").InnerText;
+            delFlag = myXmlDoc.SelectSingleNode("ROOT").SelectSingleNode("rs:data/flag", RowsetNs(myXmlDoc)).InnerText;
             if (delFlag != "")
             {
                 if (delFlag.Contains(","))

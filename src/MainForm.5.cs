@@ -23,13 +23,13 @@ namespace VELNOLIA
         #region 【辅助函数】
 
         //SQL文本值转义
-        private static string SqlText(string value)
+        private static string SqlTextOrEmpty(string value)
         {
             return value == null ? "" : value.Replace("'", "''");
         }
 
         //SQL数值校验
-        private static string SqlNumber(string value)
+        private static string SqlNumberOrNull(string value)
         {
             long number;
             return long.TryParse(value, out number) ? number.ToString() : "NULL";
@@ -66,14 +66,14 @@ namespace VELNOLIA
             {
                 if (node.Name != "Table")
                 {
-                    if (m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumber(node.SelectSingleNode("Index1").InnerText)))
+                    if (m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumberOrNull(node.SelectSingleNode("Index1").InnerText)))
                     {
                         m_Data.AddnewData("insert into UserSearch(Index1,UserID,SearchCondition,CreateDate,IndexAll) values("
-                            + SqlNumber(node.SelectSingleNode("Index1").InnerText) + ",'"
-                            + SqlText(Program.UserID) + "','"
-                            + SqlText(node.SelectSingleNode("SearchCondition").InnerText) + "','"
-                            + SqlText(node.SelectSingleNode("CreateDate").InnerText) + "','"
-                            + SqlText(node.SelectSingleNode("IndexAll").InnerText) + "')");
+                            + SqlNumberOrNull(node.SelectSingleNode("Index1").InnerText) + ",'"
+                            + SqlTextOrEmpty(Program.UserID) + "','"
+                            + SqlTextOrEmpty(node.SelectSingleNode("SearchCondition").InnerText) + "','"
+                            + SqlTextOrEmpty(node.SelectSingleNode("CreateDate").InnerText) + "','"
+                            + SqlTextOrEmpty(node.SelectSingleNode("IndexAll").InnerText) + "')");
                     }
                 }
             }
@@ -89,10 +89,10 @@ namespace VELNOLIA
                 {
                     string[] strIndexs = strIndex.Split(',');
                     for (int k = 0; k < strIndexs.Length; k++)
-                        m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumber(strIndexs[k]));
+                        m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumberOrNull(strIndexs[k]));
                 }
                 else
-                    m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumber(strIndex));
+                    m_Data.deleteData("delete from UserSearch where Index1 = " + SqlNumberOrNull(strIndex));
 
             }
 
@@ -177,7 +177,7 @@ namespace VELNOLIA
             //----------【底部按钮】
 
             //用人单位
-            Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_publicize.png");
+            Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_publicize.png");
             Rectangle r1 = new Rectangle(-224, 0, 325, 37);
             Bitmap bitmap1 = new Bitmap(108, 37);
             Graphics g1 = Graphics.FromImage(bitmap1);
@@ -187,7 +187,7 @@ namespace VELNOLIA
             picPosition.Image = bitmap1;
 
             //人才(默认显示)
-            Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_manage2.png");
+            Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_manage2.png");
             Rectangle r2 = new Rectangle(0, 0, 325, 37);
             Bitmap bitmap2 = new Bitmap(108, 37);
             Graphics g2 = Graphics.FromImage(bitmap2);
@@ -197,7 +197,7 @@ namespace VELNOLIA
             picManage.Image = bitmap2;
 
             //公务员(默认显示)
-            Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_comm2.png");
+            Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_comm2.png");
             Rectangle r3 = new Rectangle(0, 0, 325, 37);
             Bitmap bitmap3 = new Bitmap(108, 37);
             Graphics g3 = Graphics.FromImage(bitmap3);
@@ -207,7 +207,7 @@ namespace VELNOLIA
             picCivil.Image = bitmap3;
 
             //关闭
-            Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\top_close.png");
+            Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/top_close.png");
             Rectangle r4 = new Rectangle(0, 0, 81, 20);
             Bitmap bitmap4 = new Bitmap(27, 20);
             Graphics g4 = Graphics.FromImage(bitmap4);
@@ -217,7 +217,7 @@ namespace VELNOLIA
             picClose.Image = bitmap4;
 
             //最小化
-            Image image5 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\top_minbox.png");
+            Image image5 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/top_minbox.png");
             Rectangle r5 = new Rectangle(0, 0, 81, 19);
             Bitmap bitmap5 = new Bitmap(27, 19);
             Graphics g5 = Graphics.FromImage(bitmap5);
@@ -233,7 +233,7 @@ namespace VELNOLIA
             //----------【左侧菜单项】
 
             //搜索(默认显示)
-            Image image11 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_cil1.png");
+            Image image11 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_cil1.png");
             Rectangle r11 = new Rectangle(-192, 0, 282, 19);
             Bitmap bitmap11 = new Bitmap(96, 19);
             Graphics g11 = Graphics.FromImage(bitmap11);
@@ -243,7 +243,7 @@ namespace VELNOLIA
             picSearch.Image = bitmap11;
 
             //搜索设置
-            Image image12 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_collection1.png");
+            Image image12 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_collection1.png");
             Rectangle r12 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap12 = new Bitmap(96, 19);
             Graphics g12 = Graphics.FromImage(bitmap12);
@@ -253,7 +253,7 @@ namespace VELNOLIA
             picSearchSet.Image = bitmap12;
 
             //热门网站(默认显示)
-            Image image13 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_cil1.png");
+            Image image13 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_cil1.png");
             Rectangle r13 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap13 = new Bitmap(96, 19);
             Graphics g13 = Graphics.FromImage(bitmap13);
@@ -264,7 +264,7 @@ namespace VELNOLIA
 
 
             //我的简历
-            Image image14 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_resum1.png");
+            Image image14 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_resum1.png");
             Rectangle r14 = new Rectangle(-192, 0, 282, 19);
             Bitmap bitmap14 = new Bitmap(96, 19);
             Graphics g14 = Graphics.FromImage(bitmap14);
@@ -275,7 +275,7 @@ namespace VELNOLIA
 
 
             //职位收藏
-            Image image15 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_edu1.png");
+            Image image15 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_edu1.png");
             Rectangle r15 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap15 = new Bitmap(96, 19);
             Graphics g15 = Graphics.FromImage(bitmap15);
@@ -285,7 +285,7 @@ namespace VELNOLIA
             picCollection.Image = bitmap15;
 
             //我收藏的职位
-            Image image16 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_civil1.png");
+            Image image16 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_civil1.png");
             Rectangle r16 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap16 = new Bitmap(96, 19);
             Graphics g16 = Graphics.FromImage(bitmap16);
@@ -295,7 +295,7 @@ namespace VELNOLIA
             picJob.Image = bitmap16;
 
             //我浏览过的职位(默认显示)
-            Image image17 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_cil2.png");
+            Image image17 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_cil2.png");
             Rectangle r17 = new Rectangle(-192, 0, 282, 19);
             Bitmap bitmap17 = new Bitmap(96, 19);
             Graphics g17 = Graphics.FromImage(bitmap17);
@@ -305,7 +305,7 @@ namespace VELNOLIA
             picCil.Image = bitmap17;
 
             //搜索历史记录
-            Image image18 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_ins1.png");
+            Image image18 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_ins1.png");
             Rectangle r18 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap18 = new Bitmap(96, 19);
             Graphics g18 = Graphics.FromImage(bitmap18);
@@ -315,7 +315,7 @@ namespace VELNOLIA
             picIns.Image = bitmap18;
 
             //机关、事业单位
-            Image image19 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_office1.png");
+            Image image19 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_office1.png");
             Rectangle r19 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap19 = new Bitmap(96, 19);
             Graphics g19 = Graphics.FromImage(bitmap19);
@@ -325,7 +325,7 @@ namespace VELNOLIA
             picOffice.Image = bitmap19;
 
             //高校/教育系统
-            Image image20 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_edu1.png");
+            Image image20 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_edu1.png");
             Rectangle r20 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap20 = new Bitmap(96, 19);
             Graphics g20 = Graphics.FromImage(bitmap20);
@@ -336,7 +336,7 @@ namespace VELNOLIA
 
 
             //其他事业单位
-            Image image21 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_collection1.png");
+            Image image21 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_collection1.png");
             Rectangle r21 = new Rectangle(0, 0, 282, 19);
             Bitmap bitmap21 = new Bitmap(96, 19);
             Graphics g21 = Graphics.FromImage(bitmap21);
@@ -355,7 +355,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 1)
             {
-                Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom1_publicize.png");
+                Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom1_publicize.png");
                 Rectangle r1 = new Rectangle(-112, 0, 325, 37);
                 Bitmap bitmap1 = new Bitmap(108, 37);
                 Graphics g1 = Graphics.FromImage(bitmap1);
@@ -370,7 +370,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 1)
             {
-                Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_publicize.png");
+                Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_publicize.png");
                 Rectangle r1 = new Rectangle(0, 0, 325, 37);
                 Bitmap bitmap1 = new Bitmap(108, 37);
                 Graphics g1 = Graphics.FromImage(bitmap1);
@@ -384,7 +384,7 @@ namespace VELNOLIA
         //【用人单位】点击图片
         private void picPosition_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom2_publicize.png");
+            Image image1 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom2_publicize.png");
             Rectangle r1 = new Rectangle(-224, 0, 325, 37);
             Bitmap bitmap1 = new Bitmap(108, 37);
             Graphics g1 = Graphics.FromImage(bitmap1);
@@ -400,7 +400,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 2)
             {
-                Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom1_manage.png");
+                Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom1_manage.png");
                 Rectangle r2 = new Rectangle(-112, 0, 325, 37);
                 Bitmap bitmap2 = new Bitmap(108, 37);
                 Graphics g2 = Graphics.FromImage(bitmap2);
@@ -415,7 +415,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 2)
             {
-                Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_manage.png");
+                Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_manage.png");
                 Rectangle r2 = new Rectangle(0, 0, 325, 37);
                 Bitmap bitmap2 = new Bitmap(108, 37);
                 Graphics g2 = Graphics.FromImage(bitmap2);
@@ -429,7 +429,7 @@ namespace VELNOLIA
         //【人才】点击图片
         private void picManage_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom2_manage.png");
+            Image image2 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom2_manage.png");
             Rectangle r2 = new Rectangle(-224, 0, 325, 37);
             Bitmap bitmap2 = new Bitmap(108, 37);
             Graphics g2 = Graphics.FromImage(bitmap2);
@@ -445,7 +445,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 3)
             {
-                Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom1_comm.png");
+                Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom1_comm.png");
                 Rectangle r3 = new Rectangle(-112, 0, 325, 37);
                 Bitmap bitmap3 = new Bitmap(108, 37);
                 Graphics g3 = Graphics.FromImage(bitmap3);
@@ -460,7 +460,7 @@ namespace VELNOLIA
         {
             if (intBigBtn != 3)
             {
-                Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom_comm.png");
+                Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom_comm.png");
                 Rectangle r3 = new Rectangle(0, 0, 325, 37);
                 Bitmap bitmap3 = new Bitmap(108, 37);
                 Graphics g3 = Graphics.FromImage(bitmap3);
@@ -474,7 +474,7 @@ namespace VELNOLIA
         //【公务员考试】点击图片
         private void picCivil_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\bottom2_comm.png");
+            Image image3 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/bottom2_comm.png");
             Rectangle r3 = new Rectangle(-224, 0, 325, 37);
             Bitmap bitmap3 = new Bitmap(108, 37);
             Graphics g3 = Graphics.FromImage(bitmap3);
@@ -490,7 +490,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 1)
             {
-                Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left1_cil.png");
+                Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left1_cil.png");
                 Rectangle r4 = new Rectangle(-96, 0, 282, 19);
                 Bitmap bitmap4 = new Bitmap(94, 19);
                 Graphics g4 = Graphics.FromImage(bitmap4);
@@ -505,7 +505,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 1)
             {
-                Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_cil.png");
+                Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_cil.png");
                 Rectangle r4 = new Rectangle(0, 0, 282, 19);
                 Bitmap bitmap4 = new Bitmap(94, 19);
                 Graphics g4 = Graphics.FromImage(bitmap4);
@@ -519,7 +519,7 @@ namespace VELNOLIA
         //【搜索】点击图片
         private void picSearch_MouseDown(object sender, MouseEventArgs e)
         {
-            Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left2_cil.png");
+            Image image4 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left2_cil.png");
             Rectangle r4 = new Rectangle(-192, 0, 282, 19);
             Bitmap bitmap4 = new Bitmap(94, 19);
             Graphics g4 = Graphics.FromImage(bitmap4);
@@ -536,7 +536,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 2)
             {
-                Image image8 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left1_collection.png");
+                Image image8 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left1_collection.png");
                 Rectangle r8 = new Rectangle(-96, 0, 282, 19);
                 Bitmap bitmap8 = new Bitmap(94, 19);
                 Graphics g8 = Graphics.FromImage(bitmap8);
@@ -551,7 +551,7 @@ namespace VELNOLIA
         {
             if (intSmallBtn != 2)
             {
-                Image image8 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\images\left_collection1.png");
+                Image image8 = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/images/left_collection1.png");
                 Rectangle r8 = new Rectangle(0, 0, 282, 19);
                 Bitmap bitmap8 = new Bitmap(94, 19);
                 Graphics g8 = Graphics.FromImage(bitmap8);

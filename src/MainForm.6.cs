@@ -3,20 +3,13 @@ using System.Collections.Generic;
 using System.Windows.Forms;
 using VELNOLIA.ServiceJob;
 using VELNOLIA.Forms.Entrance;
-using VELNOLIA.Forms.Resume;
 using VELNOLIA.Forms.OtherFrms;
-using VELNOLIA.Forms.Search;
-using VELNOLIA.Forms.Position;
 using System.Web;
 using System.Net.NetworkInformation;
 using VELNOLIA.UserControls.SearchUC;
 using System.Net.Sockets;
-using VELNOLIA.Forms.Civil;
 using ComponentFactory.Krypton.Toolkit;
-using VELNOLIA.DataExtend.ExtendClass;
 using System.Xml;
-using VELNOLIA.DataExtend.ExtendSearchNormal;
-using VELNOLIA.DataExtend;
 using System.Xml.Serialization;
 
 namespace VELNOLIA

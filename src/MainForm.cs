@@ -4,18 +4,10 @@ using System.Windows.Forms;
 using ComponentFactory.Krypton.Toolkit;
 using System.Web.Services.Protocols;
 using VELNOLIA.Forms;
-using VELNOLIA.Forms.SearchRes;
 using VELNOLIA.Forms.Entrance;
-using VELNOLIA.Forms.Universal;
-using VELNOLIA.Forms.Offce;
-using VELNOLIA.Forms.Suggest;
 using VELNOLIA.ServiceJob;
 using VELNOLIA.UserControls;
-using VELNOLIA.Forms.Search;
-using VELNOLIA.Tool;
-using VELNOLIA.Db;
 using ZIPCS;
-using VELNOLIA.Forms.sign;
 
 namespace VELNOLIA
 {

@@ -57,6 +57,15 @@ namespace VELNOLIA
         /// </summary>
         public static System.Drawing.Text.PrivateFontCollection p_Font = new System.Drawing.Text.PrivateFontCollection();
 
+        /// <summary>
+        /// The program's version and code, sent with the upgrade request.
+        /// </summary>
+        public static string strVersion = "1.0.0.0";
+        public static string strCode = "VELNOLIA";
+
+        public static string strNewWebservice_LodErr = "远程数据库连接异常！";
+        public static string Searchjob_Jobsearchlist = "职位搜索-搜索结果列表";
+
         public static DataTable dtblMyjobAttention;
         public static DataTable dtblSearchhistoryConditions;
 
@@ -269,12 +278,12 @@ namespace VELNOLIA
 
                 DataColumn dcTitleColumn = new DataColumn();
                 dcTitleColumn.DataType = System.Type.GetType("System.String");
-                dcTitleColumn.ColumnName = "Conditions";
+                dcTitleColumn.ColumnName = "SearchName";
                 dtblSearchhistoryConditions.Columns.Add(dcTitleColumn);
 
                 DataColumn dcNumberNeededColumn = new DataColumn();
                 dcNumberNeededColumn.DataType = System.Type.GetType("System.String");
-                dcNumberNeededColumn.ColumnName = "ParameterDef";
+                dcNumberNeededColumn.ColumnName = "SearchConditions";
                 dtblSearchhistoryConditions.Columns.Add(dcNumberNeededColumn);
 
 

@@ -292,8 +292,8 @@ namespace VELNOLIA
                 // Cleanup is best effort. Any failure here is ignored.
                 ;
             }
-            js.DownLoadFileAsync(path,Program.UserName,Program.UserPwd);
             js.DownLoadFileCompleted += new DownLoadFileCompletedEventHandler(js_DownLoadFileCompleted);
+            js.DownLoadFileAsync(path,Program.UserName,Program.UserPwd);
         }
         private void picMin_Click(object sender, EventArgs e)
         {
@@ -451,7 +451,7 @@ namespace VELNOLIA
                 fs.Write(fileContent, 0, fileContent.Length);
                 fs.Close();
                 //解压
-                Directory.CreateDirectory(rarDir);
+                Directory.CreateDirectory(unzipDir);
                 zc.UnZIP(zipFile, unzipDir);
                 string[] files = Directory.GetFiles(unzipDir);
                 // Only the last file GetFiles returns is kept. An archive is expected to hold one

@@ -883,9 +883,10 @@ namespace VELNOLIA.Middle
                 this.oledCon = conn.OledCon();
                 //打开连接
                 this.oledCon.Open();
-                string strsearch = @"select " + strneed + " from " + Tablename + " where " + Colname + "=?";
+                // With no table, Rid is a whole select and Colname one more condition with its order.
+                string strsearch = Tablename == "" ? Rid + " and " + Colname : @"select " + strneed + " from " + Tablename + " where " + Colname + "=?";
                 this.oledcmd = new OleDbCommand(strsearch, this.oledCon);
-                AddParameter(Rid);
+                if (Tablename != "") AddParameter(Rid);
                 OleDbDataAdapter oda = new OleDbDataAdapter(this.oledcmd);
                 DataTable dt = new DataTable();
                 oda.Fill(dt);

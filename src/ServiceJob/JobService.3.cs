@@ -522,9 +522,38 @@ namespace VELNOLIA.ServiceJob {
                         userid,
                         username,
                         pwd});
-            // Slot 0 holds the comparison result, which may be null. This operation has no async
-            // overload here, so it always blocks the calling thread.
+            // Slot 0 holds the comparison result, which may be null. This call blocks the calling
+            // thread; ResumeContrastAsync below does not.
             return ((string)(results[0]));
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void ResumeContrastAsync(string[] usermessageversion, string[] educationversion, string[] intentionversion, string[] languageversion, string[] workversion, string userid, string username, string pwd) {
+            this.ResumeContrastAsync(usermessageversion, educationversion, intentionversion, languageversion, workversion, userid, username, pwd, null);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        public void ResumeContrastAsync(string[] usermessageversion, string[] educationversion, string[] intentionversion, string[] languageversion, string[] workversion, string userid, string username, string pwd, object userState) {
+            if ((this.ResumeContrastOperationCompleted == null)) {
+                this.ResumeContrastOperationCompleted = new System.Threading.SendOrPostCallback(this.OnResumeContrastOperationCompleted);
+            }
+            this.InvokeAsync("ResumeContrast", new object[] {
+                        usermessageversion,
+                        educationversion,
+                        intentionversion,
+                        languageversion,
+                        workversion,
+                        userid,
+                        username,
+                        pwd}, this.ResumeContrastOperationCompleted, userState);
+        }
+        
+        [System.Runtime.CompilerServices.MethodImplAttribute(System.Runtime.CompilerServices.MethodImplOptions.NoInlining)]
+        private void OnResumeContrastOperationCompleted(object arg) {
+            if ((this.ResumeContrastCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ResumeContrastCompleted(this, new ResumeContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
         }
     }
 }

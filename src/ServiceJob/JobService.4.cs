@@ -411,5 +411,14 @@ namespace VELNOLIA.ServiceJob
             }
             this.InvokeAsync("UpLoadError", new object[] { code, message, time, username, pwd }, this.UpLoadErrorOperationCompleted, userState);
         }
+        
+        private void OnUpLoadErrorOperationCompleted(object arg)
+        {
+            if ((this.bt != null))
+            {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

@@ -6,6 +6,7 @@ namespace VELNOLIA.ServiceJob {
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
     using System.ComponentModel;
+    using System.Runtime.CompilerServices;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.3053")]
@@ -140,6 +141,82 @@ namespace VELNOLIA.ServiceJob {
         
         private bool useDefaultCredentialsSetExplicitly;
         
+        private ChangeCacheCompletedEventHandler i;
+        
+        private CreateUserCacheCompletedEventHandler k;
+        
+        private DestroyUserCacheCompletedEventHandler l;
+        
+        private loadConnstrCompletedEventHandler m;
+        
+        private AddFavoritesCompletedEventHandler n;
+        
+        private DeleteFavoritesCompletedEventHandler o;
+        
+        private AddUserSeachCompletedEventHandler q;
+        
+        private SeachJobInfoCompletedEventHandler ap;
+        
+        private SeachJobInfoFirstCompletedEventHandler aq;
+        
+        private JobInfoDetailsCompletedEventHandler ar;
+        
+        private GetJobInfolittleCompletedEventHandler at;
+        
+        private InterviewContrastCompletedEventHandler au;
+        
+        private JobFavoritesContrastCompletedEventHandler av;
+        
+        private JobHistoryContrastCompletedEventHandler aw;
+        
+        private UserSeachContrastCompletedEventHandler ax;
+        
+        private ReSumeTitleContrastCompletedEventHandler ba;
+        
+        private CityCivilContrastCompletedEventHandler bb;
+        
+        private GetTopThreeCompletedEventHandler bc;
+        
+        private ProvinceCivilContrastCompletedEventHandler bd;
+        
+        private GetGWYDataCompletedEventHandler be;
+        
+        private GetSYDWDataCompletedEventHandler bf;
+        
+        private GetSQCGDataCompletedEventHandler bg;
+        
+        private GetPKXXDataCompletedEventHandler bh;
+        
+        private GetZXDataCompletedEventHandler bi;
+        
+        private DownLoadFileCompletedEventHandler bj;
+        
+        private GetNewsInfoCompletedEventHandler bk;
+        
+        private GetHotSeachCompletedEventHandler bl;
+        
+        private GetJobsInfosCompletedEventHandler bm;
+        
+        private AutoUpgradeCompletedEventHandler bn;
+        
+        private CheckUpgradeCompletedEventHandler bo;
+        
+        private GetHotJobsCompletedEventHandler bp;
+        
+        private UploadPictureCompletedEventHandler bq;
+        
+        private UploadResumeWebCompletedEventHandler br;
+        
+        private UpLoadErrorCompletedEventHandler bt;
+        
+        private ActivateCompletedEventHandler bu;
+        
+        private GetStateCompletedEventHandler bv;
+        
+        private GetGIDCompletedEventHandler bw;
+        
+        private HeartbeatCompletedEventHandler bx;
+        
         public JobService() {
             this.Url = global::VELNOLIA.Properties.Settings.Default.VELNOLIA_ServiceJob_JobService;
             if ((this.IsLocalFileSystemWebService(this.Url) == true)) {
@@ -175,19 +252,82 @@ namespace VELNOLIA.ServiceJob {
             }
         }
         
-        public event ChangeCacheCompletedEventHandler ChangeCacheCompleted;
+        public event ChangeCacheCompletedEventHandler ChangeCacheCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.i += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.i -= value;
+            }
+        }
         
-        public event CreateUserCacheCompletedEventHandler CreateUserCacheCompleted;
+        public event CreateUserCacheCompletedEventHandler CreateUserCacheCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.k += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.k -= value;
+            }
+        }
         
-        public event DestroyUserCacheCompletedEventHandler DestroyUserCacheCompleted;
+        public event DestroyUserCacheCompletedEventHandler DestroyUserCacheCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.l += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.l -= value;
+            }
+        }
         
-        public event loadConnstrCompletedEventHandler loadConnstrCompleted;
+        public event loadConnstrCompletedEventHandler loadConnstrCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.m += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.m -= value;
+            }
+        }
         
-        public event AddFavoritesCompletedEventHandler AddFavoritesCompleted;
+        public event AddFavoritesCompletedEventHandler AddFavoritesCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.n += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.n -= value;
+            }
+        }
         
-        public event DeleteFavoritesCompletedEventHandler DeleteFavoritesCompleted;
+        public event DeleteFavoritesCompletedEventHandler DeleteFavoritesCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.o += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.o -= value;
+            }
+        }
         
-        public event AddUserSeachCompletedEventHandler AddUserSeachCompleted;
+        public event AddUserSeachCompletedEventHandler AddUserSeachCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.q += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.q -= value;
+            }
+        }
         
         public event DeleteUserSeachCompletedEventHandler DeleteUserSeachCompleted;
         
@@ -233,71 +373,110 @@ namespace VELNOLIA.ServiceJob {
         
         public event UpdateInterviewCompletedEventHandler UpdateInterviewCompleted;
         
-        public event SeachJobInfoCompletedEventHandler SeachJobInfoCompleted;
+        public event SeachJobInfoCompletedEventHandler SeachJobInfoCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.ap += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.ap -= value;
+            }
+        }
         
-        public event SeachJobInfoFirstCompletedEventHandler SeachJobInfoFirstCompleted;
+        public event SeachJobInfoFirstCompletedEventHandler SeachJobInfoFirstCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.aq += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.aq -= value;
+            }
+        }
         
-        public event JobInfoDetailsCompletedEventHandler JobInfoDetailsCompleted;
+        public event JobInfoDetailsCompletedEventHandler JobInfoDetailsCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.ar += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.ar -= value;
+            }
+        }
         
-        public event GetJobInfolittleCompletedEventHandler GetJobInfolittleCompleted;
+        public event GetJobInfolittleCompletedEventHandler GetJobInfolittleCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.at += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.at -= value;
+            }
+        }
         
-        public event InterviewContrastCompletedEventHandler InterviewContrastCompleted;
+        public event InterviewContrastCompletedEventHandler InterviewContrastCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.au += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.au -= value;
+            }
+        }
         
-        public event JobFavoritesContrastCompletedEventHandler JobFavoritesContrastCompleted;
+        public event JobFavoritesContrastCompletedEventHandler JobFavoritesContrastCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.av += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.av -= value;
+            }
+        }
         
-        public event JobHistoryContrastCompletedEventHandler JobHistoryContrastCompleted;
+        public event JobHistoryContrastCompletedEventHandler JobHistoryContrastCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.aw += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.aw -= value;
+            }
+        }
         
-        public event UserSeachContrastCompletedEventHandler UserSeachContrastCompleted;
+        public event UserSeachContrastCompletedEventHandler UserSeachContrastCompleted {
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            add {
+                this.ax += value;
+            }
+            [MethodImpl(MethodImplOptions.Synchronized)]
+            remove {
+                this.ax -= value;
+            }
+        }
         
         public event ResumeContrastCompletedEventHandler ResumeContrastCompleted;
         
         public event ResumeOneContrastCompletedEventHandler ResumeOneContrastCompleted;
         
-        public event ReSumeTitleContrastCompletedEventHandler ReSumeTitleContrastCompleted;
-        
-        public event CityCivilContrastCompletedEventHandler CityCivilContrastCompleted;
-        
-        public event GetTopThreeCompletedEventHandler GetTopThreeCompleted;
-        
-        public event ProvinceCivilContrastCompletedEventHandler ProvinceCivilContrastCompleted;
-        
-        public event GetGWYDataCompletedEventHandler GetGWYDataCompleted;
-        
-        public event GetSYDWDataCompletedEventHandler GetSYDWDataCompleted;
-        
-        public event GetSQCGDataCompletedEventHandler GetSQCGDataCompleted;
-        
-        public event GetPKXXDataCompletedEventHandler GetPKXXDataCompleted;
-        
-        public event GetZXDataCompletedEventHandler GetZXDataCompleted;
-        
-        public event DownLoadFileCompletedEventHandler DownLoadFileCompleted;
-        
-        public event GetNewsInfoCompletedEventHandler GetNewsInfoCompleted;
-        
-        public event GetHotSeachCompletedEventHandler GetHotSeachCompleted;
-        
-        public event GetJobsInfosCompletedEventHandler GetJobsInfosCompleted;
-        
-        public event AutoUpgradeCompletedEventHandler AutoUpgradeCompleted;
-        
-        public event CheckUpgradeCompletedEventHandler CheckUpgradeCompleted;
-        
-        public event GetHotJobsCompletedEventHandler GetHotJobsCompleted;
-        
-        public event UploadPictureCompletedEventHandler UploadPictureCompleted;
-        
-        public event UploadResumeWebCompletedEventHandler UploadResumeWebCompleted;
-        
-        public event UpLoadErrorCompletedEventHandler UpLoadErrorCompleted;
-        
-        public event ActivateCompletedEventHandler ActivateCompleted;
-        
-        public event GetStateCompletedEventHandler GetStateCompleted;
-        
-        public event GetGIDCompletedEventHandler GetGIDCompleted;
-        
-        public event HeartbeatCompletedEventHandler HeartbeatCompleted;
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
     }
 }
 

@@ -9,12 +9,8 @@ namespace VELNOLIA.Forms.Entrance
     using System.Text.RegularExpressions;
     using System.Web;
     using System.Windows.Forms;
-    using VELNOLIA.Dao;
-    using VELNOLIA.EMail;
     using VELNOLIA.Forms;
-    using VELNOLIA.Models;
     using VELNOLIA.ServiceJob;
-    using VELNOLIA.Tools;
 
     public class Register : Form
     {

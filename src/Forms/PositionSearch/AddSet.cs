@@ -519,7 +519,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     ResumeCS MSeachname = new ResumeCS();
                     // Column 0 of each returned row is compared with the new name. The comparison
                     // is exact and case-sensitive.
-                    DataTable dtbl = MSeachname.Search(strUser, "*", "UID", "false");
+                    DataTable dtbl = MSeachname.Search(strUser, "UserID", "UserSearch", "IndexAll");
                     if (bolFlag == false)
                     {
                         for (int i = 0; i < dtbl.Rows.Count; i++)

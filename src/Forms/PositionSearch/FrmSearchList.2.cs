@@ -2,17 +2,10 @@ using System;
 using System.Collections.Generic;
 using System.Windows.Forms;
 using System.Data;
-using VELNOLIA.ClassSublimation;
-using VELNOLIA.UnitClass;
 using VELNOLIA.ServiceJob;
 using ComponentFactory.Krypton.Toolkit;
 using System.Drawing;
 using System.Xml;
-using VELNOLIA.PanewUnitclass;
-using VELNOLIA.Forms.JobSeeker;
-using VELNOLIA.Forms.WorkingCommunication;
-using VELNOLIA.Forms.DimensionalJob;
-using VELNOLIA.Forms.ResumeSearch;
 using VELNOLIA.UserControls.OthersUC;
 
 namespace VELNOLIA.Forms.PositionSearch

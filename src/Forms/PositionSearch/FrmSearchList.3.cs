@@ -8,11 +8,7 @@ using System.Xml;
 using ComponentFactory.Krypton.Toolkit;
 
 using VELNOLIA.ServiceJob;
-using VELNOLIA.Helpers.CommonHelpers;
-using VELNOLIA.Helpers.SecurityHelpers;
-using VELNOLIA.UserCenter;
 using System.Data;
-using Support.Databases;
 
 namespace VELNOLIA.Forms.PositionSearch
 {

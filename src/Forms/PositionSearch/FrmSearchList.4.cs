@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.Drawing;
 using System.Windows.Forms;
-using VELNOLIA.Common;
-using VELNOLIA.ServicePerson;
 using System.Collections.Generic;
 using System.Xml;
 
@@ -211,7 +209,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     workYear, true, beginSalary, true, endSalary, true, companyType, eduDegree
                     , true, jobStyle, keyword, searchKeyWord, deleteKeyWord, strdispls
                     , Program.UserName, Program.UserPwd);
-                client5.SeachJobInfoCompleted += new VELNOLIA.ServiceJob.SeachJobInfoCompletedEventHandler(client44_SeachJobInfoCompleted4);
+                client5.SeachJobInfoCompleted += new VELNOLIA.ServiceJob.SeachJobInfoCompletedEventHandler(client11_SeachJobInfoCompleted);
             }
             else
             {

@@ -9,9 +9,7 @@ using System.Xml;
 using VELNOLIA.Utils;
 using ComponentFactory.Krypton.Toolkit;
 using System.Drawing;
-using VELNOLIA.Forms.Controls;
 using VELNOLIA.ServiceJob;
-using VELNOLIA.Forms.ResumeSearch;
 using VELNOLIA.UserControls.SearchUC;
 
 namespace VELNOLIA.Forms.PositionSearch
@@ -349,8 +347,8 @@ namespace VELNOLIA.Forms.PositionSearch
                     ucSearchList = this.panel3.Controls[i] as SearchListUC;
                     // A row is ticked only when all three values match a saved selection, so one
                     // differing value leaves it unticked.
-                    DataRow[] rows = dtSelectedRecords.Select("JobTitle='" + ucSearchList.label6.Text.Replace("'", "''")
-                        + "' AND JobID='" + ucSearchList.label8.Text.Replace("'", "''") + "' AND (CompanyName='" + ucSearchList.label9.Text.Replace("'", "''") + "')");
+                    DataRow[] rows = dtSelectedRecords.Select("JobID='" + ucSearchList.label6.Text.Replace("'", "''")
+                        + "' AND JobTitle='" + ucSearchList.label8.Text.Replace("'", "''") + "' AND (CompanyName='" + ucSearchList.label9.Text.Replace("'", "''") + "')");
                     if (rows.Length > 0)
                         ucSearchList.checkBox1.CheckState = CheckState.Checked;
                     else
@@ -391,9 +389,9 @@ namespace VELNOLIA.Forms.PositionSearch
                         nrow["Branch"] = ucSearchList.label3.Text;
                         nrow["Degree"] = ucSearchList.label4.Text;
                         nrow["City"] = ucSearchList.label5.Text;
-                        nrow["JobTitle"] = ucSearchList.label6.Text;
+                        nrow["JobID"] = ucSearchList.label6.Text;
                         nrow["Salary"] = ucSearchList.label7.Text;
-                        nrow["StartDate"] = ucSearchList.label8.Text;
+                        nrow["JobTitle"] = ucSearchList.label8.Text;
                         nrow["CompanyName"] = ucSearchList.label9.Text;
                         // The dates come from the label Tags, so both Tags must be set or ToString
                         // throws.

@@ -424,11 +424,10 @@ namespace VELNOLIA.Forms.PositionSearch
                         else if (xnc.Name == StaticValue.str[118]/*"COMP_ID"*/)//第一列//iskey=true
                         {
                             myDataRow[StaticValue.str[119]/*"CustomerNo"*/] = xnc.InnerText;//iskey=true标示的字段给CustomerNo
-                            myDataRow[StaticValue.str[120]/*"Customerid"*/] = xnc.InnerText;
                         }
                         else if (xnc.Name == StaticValue.str[121]/*"COMP_NAME"*/)
                         {
-                            myDataRow[StaticValue.str[122]/*"CompanyName"*/] = xnc.InnerText;
+                            myDataRow[StaticValue.str[95]/*"CustomerName"*/] = xnc.InnerText;
                         }
                         else if (xnc.Name == StaticValue.str[123]/*"JOB_NAME"*/)
                         {
@@ -503,6 +502,7 @@ namespace VELNOLIA.Forms.PositionSearch
             }
 
             //增加分页按钮
+            pnlPgctl.Controls.Remove(pgCtl);
             if (totalPgnum == 0)
                 pgCtl = new PageControl(curPageIndex, totalPgnum + 1, recordsNum, 6);
             else
@@ -554,7 +554,7 @@ namespace VELNOLIA.Forms.PositionSearch
             // The current search is appended last, so the newest entry always sits at the end of
             // the history.
             DataRow drAdd = dtblNewsearchConditions.NewRow();
-            drAdd[StaticValue.str[141]/*"NewSearchdate"*/] = lblSearchTile.Text;
+            drAdd[StaticValue.str[141]/*"SearchName"*/] = lblSearchTile.Text;
             drAdd[StaticValue.str[142]/*"Searchconditions"*/] = lblSearchTile.Tag.ToString();
             dtblNewsearchConditions.Rows.Add(drAdd);
             // History is capped at 30 entries, and the excess is taken from the front, where the

@@ -6,7 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Collections.Generic;
 using ComponentFactory.Krypton.Toolkit;
-using VELNOLIA.GeneraUI;
 using VELNOLIA.ServiceJob;
 
 namespace VELNOLIA.UserControls.SearchUC

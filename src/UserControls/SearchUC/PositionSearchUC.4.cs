@@ -113,7 +113,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate1.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate1.png");
             Rectangle cloneRect = new Rectangle(-184, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
 
@@ -133,7 +133,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate1.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate1.png");
             Rectangle cloneRect = new Rectangle(0, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
 
@@ -152,7 +152,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead2_MouseMove(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate1.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate1.png");
             //做图片处理
             Rectangle cloneRect = new Rectangle(-92, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
@@ -175,7 +175,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         private void picHanghead3_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate2.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate2.png");
             //做图片处理
             Rectangle cloneRect = new Rectangle(-184, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
@@ -192,7 +192,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead3_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate2.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate2.png");
             //做图片处理
             Rectangle cloneRect = new Rectangle(0, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
@@ -209,7 +209,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void picHanghead3_MouseMove(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"\Icons\pirate2.png");
+            Image img = Image.FromFile(System.Windows.Forms.Application.StartupPath + @"/Icons/pirate2.png");
             //做图片处理
             Rectangle cloneRect = new Rectangle(-92, 0, 273, 32);
             Bitmap cloneBitmap = new Bitmap(90, 31);
@@ -254,11 +254,11 @@ namespace VELNOLIA.UserControls.SearchUC
             }
 
             Boolean isExistFrm = false;
-            // Every sibling except the one named myJobAttentionUC1 is hidden, so only one view
+            // Every sibling except the one named MyJobAttentionUC is hidden, so only one view
             // shows at a time.
             foreach (Control con in this.Parent.Controls)
             {
-                if (con.Name == "myJobAttentionUC1")
+                if (con.Name == "MyJobAttentionUC")
                 {
                     ((MyJobAttentionUC)con).DtblNewsearchConditions = dtblNewsearchConditions;
                     ((MyJobAttentionUC)con).pnlAttentionSetting.Visible = false;
@@ -297,7 +297,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         #region 弹出搜索历史记录列表
         /// <summary>
-        /// This works like the followed-jobs switch, but reuses the sibling named searhHistoryUC1
+        /// This works like the followed-jobs switch, but reuses the sibling named SearhHistoryUC
         /// and has no login or data checks.
         /// </summary>
         public void picHanghead3_Click(object sender, EventArgs e)
@@ -305,7 +305,7 @@ namespace VELNOLIA.UserControls.SearchUC
             Boolean isExistFrm = false;
             foreach (Control con in this.Parent.Controls)
             {
-                if (con.Name == "searhHistoryUC1")
+                if (con.Name == "SearhHistoryUC")
                 {
                     ((SearhHistoryUC)con).DtblNewsearchConditions = dtblNewsearchConditions;
                     ((SearhHistoryUC)con)._showSearchHistoryList();

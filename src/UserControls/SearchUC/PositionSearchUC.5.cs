@@ -89,9 +89,9 @@ namespace VELNOLIA.UserControls.SearchUC
                             // Any child name containing "转" is shown as the fixed text "转此类别查看"
                             // instead of its own name.
                             if (lstNames[k].ToString().Contains("转"))
-                                rows["技术2"] = "转此类别查看";
+                                rows["技术类别"] = "转此类别查看";
                             else
-                                rows["技术2"] = lstNames[k].ToString();
+                                rows["技术类别"] = lstNames[k].ToString();
 
                             tbl.Rows.Add(rows);
                         }
@@ -157,9 +157,9 @@ namespace VELNOLIA.UserControls.SearchUC
                         {
                             DataRow rows = tbl.NewRow();//创建行
                             if (lstNames[k].ToString().Contains("转"))
-                                rows["技术2"] = "转此类别查看";
+                                rows["技术类别"] = "转此类别查看";
                             else
-                                rows["技术2"] = lstNames[k].ToString();
+                                rows["技术类别"] = lstNames[k].ToString();
 
                             tbl.Rows.Add(rows);
                         }

@@ -2,7 +2,6 @@ namespace VELNOLIA.UserControls.SearchUC
 {
     partial class PositionSearchUC
     {
-        Data.LogManager log = new Data.LogManager();
         #region Windows 窗体设计器生成的代码
 
         /// <summary> 
@@ -1484,7 +1483,6 @@ namespace VELNOLIA.UserControls.SearchUC
         private System.Windows.Forms.PictureBox picHanghead3;
         private System.Windows.Forms.PictureBox picHanghead2;
         private System.Windows.Forms.PictureBox picHanghead1;
-        private System.Windows.Forms.Panel pnlNewJobsearch;
         private System.Windows.Forms.Label lblNewsearchtitle;
         private System.Windows.Forms.LinkLabel llblNewresearch7;
         private System.Windows.Forms.LinkLabel llblNewresearch2;
@@ -1498,7 +1496,6 @@ namespace VELNOLIA.UserControls.SearchUC
         private System.Windows.Forms.LinkLabel llblMorenewsearch;
         private System.Windows.Forms.LinkLabel llblNewresearch6;
         private System.Windows.Forms.LinkLabel llblNewresearch10;
-        private System.Windows.Forms.Panel pnlNewAttention;
         private System.Windows.Forms.Label lblHide2;
         private System.Windows.Forms.LinkLabel llblMoreattention;
         private System.Windows.Forms.LinkLabel llblNewatt6;
@@ -1513,7 +1510,6 @@ namespace VELNOLIA.UserControls.SearchUC
         private System.Windows.Forms.LinkLabel llblNewatt4;
         private System.Windows.Forms.LinkLabel llblNewatt5;
         private System.Windows.Forms.Label lblNewAttention;
-        private System.Windows.Forms.Panel pnlMyJobsearch;
         private System.Windows.Forms.Label lblHide3;
         private System.Windows.Forms.LinkLabel llblMoremysearchname;
         private System.Windows.Forms.LinkLabel llblSearchname6;

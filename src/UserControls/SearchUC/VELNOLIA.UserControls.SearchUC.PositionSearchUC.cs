@@ -11,12 +11,8 @@ using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA.Utils;
 using VELNOLIA.ServiceJob;
 using System.Web;
-using VELNOLIA.Forms.ServiceLogin;
-using VELNOLIA.Forms.IDCard;
 using VELNOLIA.Forms.PositionSearch;
 using VELNOLIA.Middle;
-using DXApplication1;
-using VELNOLIA.Helpers;
 
 
 namespace VELNOLIA.UserControls.SearchUC
@@ -45,10 +41,9 @@ namespace VELNOLIA.UserControls.SearchUC
                 //判断是否已保存过20个搜索了
                 DataTable dtblsearchCount = new DataTable();
                 ResumeCS resumeCS = new ResumeCS();
-                dtblsearchCount = resumeCS.Search(Utils.Program.UserID, "COUNT(*)", "P_UserSearch2", "[BusiTypeID] = 1 and [opnflag]<2");
-                // The limit is 20 saved searches, counting only rows with BusiTypeID 1 and opnflag
-                // below 2. The check compares the text "20" exactly, so a count above 20 would not
-                // be stopped here.
+                dtblsearchCount = resumeCS.Search(Utils.Program.UserID, "UserID", "UserSearch", "COUNT(*)");
+                // The limit is 20 saved searches of the user. The check compares the text "20"
+                // exactly, so a count above 20 would not be stopped here.
                 if (dtblsearchCount.Rows[0][0].ToString() == "20")
                 {
                     MessageBoxEx.Show("您最多可保存20个搜索！");
@@ -67,7 +62,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 }
                 string strUserid = Utils.Program.UserID;
                 ResumeCS resumeCS1 = new ResumeCS();
-                dtblsearchCount = resumeCS1.Search(strUserid, "BusiTypeName", "P_UserSearch2", "[BusiTypeID] = 1 and [opnflag]<2");
+                dtblsearchCount = resumeCS1.Search(strUserid, "UserID", "UserSearch", "IndexAll");
                 // Names are compared with exact, case-sensitive string equality against the saved
                 // personal job searches.
                 for (int i = 0; i < dtblsearchCount.Rows.Count; i++)

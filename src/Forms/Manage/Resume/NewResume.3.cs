@@ -8,11 +8,7 @@ using System.Text;
 using System.Windows.Forms;
 using System.Drawing.Imaging;
 using VELNOLIA.Forms.FormJob;
-using VELNOLIA.Classes.Enums.Handlers;
-using VELNOLIA.Classes.PingYing;
-using VELNOLIA.Classes.common;
 using VELNOLIA.UserControls.ManageUC.ResumeUC;
-using VELNOLIA.Classes.Common;
 
 namespace VELNOLIA.Forms.Manage.Resume
 {

@@ -13,8 +13,6 @@ namespace VELNOLIA.Forms.Manage.Resume
 {
     public partial class NewResume : Form
     {
-        List<String> ll = new List<string>();
-        int num = 18;//记录txt个数
         private void kryptonButton9_Click(object sender, EventArgs e)
         {
             string strName = null; //简历头像
@@ -109,7 +107,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     //一个人的简历名称不能相同
                     int userid = int.Parse(Program.UserID);
                     Middle.ResumeCS userResumeCS = new Middle.ResumeCS();
-                    DataTable dt = userResumeCS.Search(userid.ToString(), "1", "0", "0");
+                    DataTable dt = userResumeCS.Search(userid.ToString(), "UserID", "UserInfo", "PName");
                     if (!bolFlag)
                     {
                         for (int i = 0; i < dt.Rows.Count; i++)

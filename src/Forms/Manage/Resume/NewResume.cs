@@ -3,16 +3,13 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Windows.Forms;
 using System.Web;
-using VELNOLIA.Forms.Ctrl;
 using VELNOLIA.UserControls.ManageUC.ResumeUC;
 using ComponentFactory.Krypton.Toolkit;
 using VELNOLIA;
-using VELNOLIA.DataAccess;
 using Word = Microsoft.Office.Interop.Word;
 using Workbook = Microsoft.Office.Interop.Excel.Workbook;
 using Worksheet = Microsoft.Office.Interop.Excel.Worksheet;
 using System.Data.OleDb;
-using VELNOLIA.UserControls.SelectCityUC;
 
 namespace VELNOLIA.Forms.Manage.Resume
 {
