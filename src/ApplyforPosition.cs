@@ -1,6 +1,9 @@
 using System;
+using System.Configuration;
 using System.Data;
+using System.IO;
 using System.Net;
+using System.Net.Configuration;
 using System.Net.Mail;
 using System.Windows.Forms;
 
@@ -24,13 +27,21 @@ namespace VELNOLIA
         {
             try
             {
+                SmtpSection section = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
                 MailMessage mail = new MailMessage();
+                mail.From = new MailAddress(section.From);
                 mail.To.Add(newemailTxt1);
                 mail.Subject = ftitle;
                 mail.Body = anquanneirong1;
                 mail.IsBodyHtml = true;
                 SmtpClient smtp = new SmtpClient(dtitle);
                 smtp.Credentials = new NetworkCredential(ctitle, etitle);
+                if (section.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
+                {
+                    smtp.DeliveryMethod = SmtpDeliveryMethod.SpecifiedPickupDirectory;
+                    smtp.PickupDirectoryLocation = Path.Combine(Application.StartupPath, section.SpecifiedPickupDirectory.PickupDirectoryLocation);
+                    Directory.CreateDirectory(smtp.PickupDirectoryLocation);
+                }
                 smtp.Send(mail);
                 return true;
             }

@@ -143,25 +143,28 @@ namespace VELNOLIA
                 Application.SetCompatibleTextRenderingDefault(false);
                 //自定义字体
                 p_Font.AddFontFile(Application.StartupPath + "\\GZZY\\Font\\simkai.ttf");
+                // The fonts are built from the installed family of the same name: Mono's libgdiplus
+                // cannot measure a font made straight from a private collection's family.
+                FontFamily kaiFamily = new FontFamily(p_Font.Families[0].Name);
 
-                msgFont = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                lblShowpnltitleFont = new Font(p_Font.Families[0], 10f, FontStyle.Regular);
-                lblShowpnlItemFont = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                lblShowpnlMoreFont = new Font(p_Font.Families[0], 9f, FontStyle.Bold);
-                lblitemFont = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                lbltitleFont = new Font(p_Font.Families[0], 12f, FontStyle.Regular);
-                btnFont = new Font(p_Font.Families[0], 8f, FontStyle.Regular);
-                frmTitleFont = new Font(p_Font.Families[0], 11f, FontStyle.Bold);
-                jobfrmTitleFont = new Font(p_Font.Families[0], 10f, FontStyle.Bold);
-                frmlblFont = new Font(p_Font.Families[0], 9f, FontStyle.Bold);
+                msgFont = new Font(kaiFamily, 9f, FontStyle.Regular);
+                lblShowpnltitleFont = new Font(kaiFamily, 10f, FontStyle.Regular);
+                lblShowpnlItemFont = new Font(kaiFamily, 9f, FontStyle.Regular);
+                lblShowpnlMoreFont = new Font(kaiFamily, 9f, FontStyle.Bold);
+                lblitemFont = new Font(kaiFamily, 9f, FontStyle.Regular);
+                lbltitleFont = new Font(kaiFamily, 12f, FontStyle.Regular);
+                btnFont = new Font(kaiFamily, 8f, FontStyle.Regular);
+                frmTitleFont = new Font(kaiFamily, 11f, FontStyle.Bold);
+                jobfrmTitleFont = new Font(kaiFamily, 10f, FontStyle.Bold);
+                frmlblFont = new Font(kaiFamily, 9f, FontStyle.Bold);
 
-                fontListHead = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                fontListBody = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                fontResumeTitle = new Font(p_Font.Families[0], 13f, FontStyle.Bold);
+                fontListHead = new Font(kaiFamily, 9f, FontStyle.Regular);
+                fontListBody = new Font(kaiFamily, 9f, FontStyle.Regular);
+                fontResumeTitle = new Font(kaiFamily, 13f, FontStyle.Bold);
 
-                fontDialogTitle = new Font(p_Font.Families[0], 11f, FontStyle.Bold);
-                fontDialogBody = new Font(p_Font.Families[0], 9f, FontStyle.Regular);
-                fontDialogOther = new Font(p_Font.Families[0], 8.5f, FontStyle.Regular);
+                fontDialogTitle = new Font(kaiFamily, 11f, FontStyle.Bold);
+                fontDialogBody = new Font(kaiFamily, 9f, FontStyle.Regular);
+                fontDialogOther = new Font(kaiFamily, 8.5f, FontStyle.Regular);
 
                 // In-memory table of followed postings. Code that adds rows must use these column
                 // names and types: the three ID columns are Int32 and all others are strings,
