@@ -721,7 +721,7 @@ namespace VELNOLIA.UserControls.SearchUC
             // foreach is still running throws.
             foreach (DataRow drow in dtblNewsearchConditions.Rows)
             {
-                if (drow["itemstrconditions"].ToString() == itemstrconditions)
+                if (drow["SearchConditions"].ToString() == itemstrconditions)
                 {
                     dtblNewsearchConditions.Rows.Remove(drow);
                     break;
@@ -730,8 +730,8 @@ namespace VELNOLIA.UserControls.SearchUC
 
             foreach (DataRow drow in Program.dtblSearchhistoryConditions.Rows)
             {
-                // The global history is matched through its "历史搜索" column against the same key.
-                if (drow["历史搜索"].ToString() == itemstrconditions)
+                // The global history is matched through its "SearchConditions" column against the same key.
+                if (drow["SearchConditions"].ToString() == itemstrconditions)
                 {
                     Program.dtblSearchhistoryConditions.Rows.Remove(drow);
                     break;
@@ -740,8 +740,8 @@ namespace VELNOLIA.UserControls.SearchUC
             // The new row is appended last, so the newest search is always at the end of the
             // table.
             DataRow dr = dtblNewsearchConditions.NewRow();
-            dr["历史搜索条件"] = itemstr;
-            dr["itemstrconditions"] = itemstrconditions;
+            dr["SearchName"] = itemstr;
+            dr["SearchConditions"] = itemstrconditions;
             dtblNewsearchConditions.Rows.Add(dr);
 
             if (dtblNewsearchConditions.Rows.Count > 30)

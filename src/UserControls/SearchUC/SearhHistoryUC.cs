@@ -7,8 +7,8 @@ namespace VELNOLIA.UserControls.SearchUC
 {
     /// <summary>
     /// 搜索历史
-    /// Lists the searches of DtblNewsearchConditions newest first (column Conditions shown,
-    /// ParameterDef kept in the item's Tag); a listed search runs again through the search page's
+    /// Lists the searches of DtblNewsearchConditions newest first (column SearchName shown,
+    /// SearchConditions kept in the item's Tag); a listed search runs again through the search page's
     /// _DosearchByTag. "职位搜索" goes back to the search page.
     /// </summary>
     public class SearhHistoryUC : UserControl
@@ -31,6 +31,13 @@ namespace VELNOLIA.UserControls.SearchUC
             _showSearchHistoryList();
         }
 
+        // A page shown again may have been given a new table while hidden.
+        private void SearhHistoryUC_VisibleChanged(object sender, EventArgs e)
+        {
+            if (this.Visible && this.Created)
+                _showSearchHistoryList();
+        }
+
         /// <summary>
         /// 显示搜索历史列表（最新的在前）
         /// </summary>
@@ -45,8 +52,8 @@ namespace VELNOLIA.UserControls.SearchUC
             }
             for (int j = DtblNewsearchConditions.Rows.Count - 1; j >= 0; j--)
             {
-                ListViewItem item = new ListViewItem(DtblNewsearchConditions.Rows[j]["Conditions"].ToString());
-                item.Tag = DtblNewsearchConditions.Rows[j]["ParameterDef"].ToString();
+                ListViewItem item = new ListViewItem(DtblNewsearchConditions.Rows[j]["SearchName"].ToString());
+                item.Tag = DtblNewsearchConditions.Rows[j]["SearchConditions"].ToString();
                 lvwHistory.Items.Add(item);
             }
             lvwHistory.Items[0].Selected = true;
@@ -187,6 +194,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.Name = "SearhHistoryUC";
             this.Size = new System.Drawing.Size(696, 431);
             this.Load += new System.EventHandler(this.SearhHistoryUC_Load);
+            this.VisibleChanged += new System.EventHandler(this.SearhHistoryUC_VisibleChanged);
             this.pnlHead.ResumeLayout(false);
             this.pnlHead.PerformLayout();
             this.ResumeLayout(false);

@@ -401,17 +401,17 @@ namespace VELNOLIA.UserControls.SearchUC
                 //删除搜索条件历史表中的一项
                 foreach (DataRow dr in dtblNewsearchConditions.Rows)
                 {
-                    if (dr[2].ToString() == str)
+                    if (dr[1].ToString() == str)
                     {
                         dtblNewsearchConditions.Rows.Remove(dr);
                         break;
                     }
                 }
-                // In the shared history table the condition string is in column 6, while the local
-                // table keeps it in column 2.
+                // The shared history table keeps the condition string in column 1 too (the same
+                // table as the local one once Load has run).
                 foreach (DataRow dr in Program.dtblSearchhistoryConditions.Rows)
                 {
-                    if (dr[6].ToString() == str)
+                    if (dr[1].ToString() == str)
                     {
                         Program.dtblSearchhistoryConditions.Rows.Remove(dr);
                         break;
@@ -420,7 +420,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 DataRow drwha1t = dtblNewsearchConditions.NewRow();
                 string strtextShow = _ShowSearchtxtFormat(str);
                 drwha1t[0] = strtextShow;
-                drwha1t[2] = str;
+                drwha1t[1] = str;
                 dtblNewsearchConditions.Rows.Add(drwha1t);
                 frmSearchList1.DtblNewsearchConditions = dtblNewsearchConditions;
 
@@ -615,7 +615,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 //删除搜索条件历史表中的一项
                 foreach (DataRow dr in dtblNewsearchConditions.Rows)
                 {
-                    if (dr[2].ToString() == str)
+                    if (dr[1].ToString() == str)
                     {
                         dtblNewsearchConditions.Rows.Remove(dr);
                         break;
@@ -623,7 +623,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 }
                 foreach (DataRow dr in Program.dtblSearchhistoryConditions.Rows)
                 {
-                    if (dr[6].ToString() == str)
+                    if (dr[1].ToString() == str)
                     {
                         Program.dtblSearchhistoryConditions.Rows.Remove(dr);
                         break;
@@ -632,7 +632,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 DataRow drwha1t = dtblNewsearchConditions.NewRow();
                 string strtextShow = _ShowSearchtxtFormat(str);
                 drwha1t[0] = strtextShow;
-                drwha1t[2] = str;
+                drwha1t[1] = str;
                 dtblNewsearchConditions.Rows.Add(drwha1t);
                 frmSearchList1.DtblNewsearchConditions = dtblNewsearchConditions;
 
