@@ -106,6 +106,7 @@ namespace VELNOLIA
             SelectSmallBtn(7);
             if (!Program.bolFlagCivil)
             {
+                this.pnlUC.Controls.Clear();
                 client.CityCivilContrastCompleted -= new CityCivilContrastCompletedEventHandler(client_CityCivilContrastCompleted);
                 client.CityCivilContrastCompleted += new CityCivilContrastCompletedEventHandler(client_CityCivilContrastCompleted);
                 client.ProvinceCivilContrastCompleted -= new ProvinceCivilContrastCompletedEventHandler(client_ProvinceCivilContrastCompleted);
@@ -153,6 +154,7 @@ namespace VELNOLIA
             SelectSmallBtn(6);
             if (!Program.bolFlagMyPosition)
             {
+                this.pnlUC.Controls.Clear();
                 client.JobHistoryContrastAsync(LocalVersions("select POSITION_NO from My_Position where USERID=?"), Program.UserID, Program.UserName, Program.UserPwd, new object());
                 return;
             }

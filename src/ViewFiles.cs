@@ -395,9 +395,9 @@ namespace VELNOLIA
         {
             try
             {
-                // The trailing backslash keeps a sibling such as "temp_file_directory2" from
+                // The trailing separator keeps a sibling such as "temp_file_directory2" from
                 // passing the prefix test. The comparison ignores case, as Windows paths do.
-                string root = Path.GetFullPath(baseDir).TrimEnd('\\') + "\\";
+                string root = Path.GetFullPath(baseDir).TrimEnd(Path.DirectorySeparatorChar) + Path.DirectorySeparatorChar;
                 return Path.GetFullPath(target).StartsWith(root, StringComparison.OrdinalIgnoreCase);
             }
             catch
