@@ -87,6 +87,7 @@ namespace JobServer
             { "AutoUpgrade", r => null }, { "UpLoadError", UpLoadError },
             { "SeachJobInfoFirst", SeachJobInfoFirst }, { "SeachJobInfo", SeachJobInfo },
             { "AddUserSeach", AddUserSeach }, { "UpdateUserSeach", UpdateUserSeach }, { "UserSeachContrast", UserSeachContrast },
+            { "GetHotSeach", GetHotSeach }, { "GetHotJobs", GetHotJobs },
             { "AddFavorites", AddFavorites }, { "JobFavoritesContrast", JobFavoritesContrast }, { "JobHistoryContrast", JobHistoryContrast },
             { "AddResume", AddResume }, { "UpdateResume", UpdateResume }, { "ResumeContrast", ResumeContrast },
             { "UploadPicture", UploadPicture }, { "DownLoadFile", DownLoadFile }, { "InterviewContrast", InterviewContrast },
@@ -420,6 +421,23 @@ namespace JobServer
                 new XElement("NewDataSet", mine.Where(x => !held.Contains(x.Id.ToString())).Select(x => Row("Row", "Index1", x.Id,
                     "SearchCondition", x.Conditions, "CreateDate", x.Date.ToString("yyyy-MM-dd HH:mm:ss"), "IndexAll", x.Name))),
                 new XElement("Msg_Del", string.Join(",", held.Where(h => !mine.Any(x => x.Id.ToString() == h))))));
+        }
+
+        /// <summary>Hot searches: the job types with the most postings, "name,count" separated by ';', most first.</summary>
+        static object GetHotSeach(Req r)
+        {
+            return string.Join(";", Postings.GroupBy(p => A(p, "typeName")).OrderByDescending(g => g.Count()).ThenBy(g => N(g.First(), "type"))
+                .Select(g => g.Key + "," + g.Count()));
+        }
+
+        /// <summary>Hot jobs of a city (of all when CityID is empty): urgent first, then newest, at most 10, as HOTJOBS/JOB rows.</summary>
+        static object GetHotJobs(Req r)
+        {
+            string city = r.S("CityID", 0);
+            return X(new XElement("HOTJOBS", Postings.Where(p => string.IsNullOrEmpty(city) || A(p, "city") == city)
+                .OrderBy(p => A(p, "urgency") == "紧急" ? 0 : 1).ThenBy(p => N(p, "days")).Take(10)
+                .Select(p => Row("JOB", "JOB_ID", A(p, "id"), "JOB_NAME", A(p, "title"), "COMP_NAME", A(p, "company"),
+                    "SALARY", Salary(p), "REPORT_DATE", Day(Date(p))))));
         }
 
         /// <summary>Favorites: UserID, title, company, date, wage, poster, sex, education, years, age, recruit no.,

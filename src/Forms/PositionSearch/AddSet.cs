@@ -532,10 +532,11 @@ namespace VELNOLIA.Forms.PositionSearch
                         }
                     }
                     str[0] = strUser;
-                    // Always ten ';'-terminated fields in a fixed order: category; function; city;
-                    // comboBox1..comboBox6; keyword. Unset fields stay empty but keep their ';',
+                    // Always ten ':'-terminated fields (the layout SearchSetListUC and the home page read
+                    // back) in a fixed order: category; function; city; comboBox1..comboBox6; keyword.
+                    // Unset fields stay empty but keep their ':',
                     // so positions never shift. For example, category "IT+财务", no function, city
-                    // "杭州", all "不限" and key "C#" gives "IT+财务;;杭州;;;;;;;C#;".
+                    // "杭州", all "不限" and key "C#" gives "IT+财务::杭州:::::::C#:".
                     string Criteria = "";//连接搜索条件
                     List<string> strLstSearhcrCond = new List<string>();//query条件用
                     dtbl = new DataTable();
@@ -548,48 +549,48 @@ namespace VELNOLIA.Forms.PositionSearch
                     {
                         Criteria = this.kryptonButton2.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.kryptonButton3.Text != "点击选择工作职能")//工作职能为空的时候不添加
                     {
                         Criteria += this.kryptonButton3.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     // The city is always included; it has no "unset" value.
-                    Criteria = Criteria + this.cbox_city.Text + ";";
+                    Criteria = Criteria + this.cbox_city.Text + ":";
                     if (this.comboBox1.Text != "不限")//工作至少为空的时候不添加
                     {
                         Criteria += this.comboBox1.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.comboBox2.Text != "不限")//月薪为空的时候不添加
                     {
                         Criteria += this.comboBox2.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.comboBox3.Text != "不限")//学历为空的时候不添加
                     {
                         Criteria += this.comboBox3.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.comboBox4.Text != "不限")//工作经验为空的时候不添加
                     {
                         Criteria += this.comboBox4.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.comboBox5.Text != "不限")//招聘人数为空的时候不添加
                     {
                         Criteria += this.comboBox5.Text;
                     }
-                    Criteria += ";";
+                    Criteria += ":";
                     if (this.comboBox6.Text != "不限")//性别为空的时候不添加
                     {
                         Criteria += this.comboBox6.Text;
                     }
-                    Criteria += ";";
-                    // The keyword is added as typed, even when empty. A ';' typed in it would add
+                    Criteria += ":";
+                    // The keyword is added as typed, even when empty. A ':' typed in it would add
                     // an extra field.
                     Criteria += this.txt_key.Text;
-                    Criteria += ";";
+                    Criteria += ":";
                     str[1] = Criteria;
                     str[2] = this.txt_searchname.Text;
                     #endregion
@@ -755,11 +756,11 @@ namespace VELNOLIA.Forms.PositionSearch
         private void AddSet_Load(object sender, EventArgs e)
         {
             // Shapes the window region from the background image, since the form has no border.
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Images\BG_001.jpg"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"/Images/BG_001.jpg"));
 
             //窗体控制按钮定义---
             //Close
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_007.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_007.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecClose = new Rectangle(0, 0, 118, 28);
             Bitmap btmClose = new Bitmap(28, 28);
@@ -773,7 +774,7 @@ namespace VELNOLIA.Forms.PositionSearch
             SetFont();
 
             //minim
-            imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_009.png");
+            imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_009.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecMinim = new Rectangle(0, 0, 118, 28);
             Bitmap btmMinim = new Bitmap(28, 28);
@@ -882,7 +883,7 @@ namespace VELNOLIA.Forms.PositionSearch
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
 
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_006.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_006.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecClose = new Rectangle(-84, 0, 118, 28);  //更改原点 鼠标按下时
             Bitmap btmClose = new Bitmap(28, 28);
@@ -896,7 +897,7 @@ namespace VELNOLIA.Forms.PositionSearch
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
             //显示鼠标翻红
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_006.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_006.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecClose = new Rectangle(-42, 0, 118, 28);
             Bitmap btmClose = new Bitmap(28, 28);
@@ -909,7 +910,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_006.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_006.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecClose = new Rectangle(0, 0, 118, 28);  //还原初始位置
             Bitmap btmClose = new Bitmap(28, 28);
@@ -927,7 +928,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_010.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_010.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecMinim = new Rectangle(-42, 0, 118, 28);
             // The minimize images are drawn into 30x30 bitmaps, not 28x28 like the close button.
@@ -941,7 +942,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_011.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_011.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecMinim = new Rectangle(-84, 0, 118, 28);  //更改原点 鼠标按下时
             Bitmap btmMinim = new Bitmap(30, 30);
@@ -954,7 +955,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image imgTemp = Image.FromFile(Application.StartupPath + @"\Images\BG_009.png");
+            Image imgTemp = Image.FromFile(Application.StartupPath + @"/Images/BG_009.png");
             //新的位图长为120*28,宽为28*28
             Rectangle srcRecMinim = new Rectangle(0, 0, 118, 28);
             Bitmap btmMinim = new Bitmap(30, 30);
