@@ -142,5 +142,52 @@ namespace VELNOLIA.Tests
             var f = target.GetType().GetField(field, System.Reflection.BindingFlags.Instance | System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.Public | System.Reflection.BindingFlags.NonPublic);
             return (T)f.GetValue(target);
         }
+
+        /// <summary>Starts the program (Program.Main) and runs the body on its main window once the home page
+        /// and the start-up banner (upgrade check, then GetTopThree) are shown; then closes the window.</summary>
+        public static void InMainWindow(Action<MainForm> body)
+        {
+            System.Runtime.ExceptionServices.ExceptionDispatchInfo error = null;
+            bool ran = false;
+            var t = new System.Windows.Forms.Timer { Interval = 100 };
+            t.Tick += (s, e) =>
+            {
+                MainForm f = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
+                if (f == null || !f.Visible || MainForm.currentUC == null || Get<Control>(f, "kryptonLabel2").Text == "欢迎进入有度国际教育就业公共服务平台") return;
+                t.Stop();
+                ran = true;
+                try { body(f); }
+                catch (Exception ex) { error = System.Runtime.ExceptionServices.ExceptionDispatchInfo.Capture(ex); }
+                f.Close();
+            };
+            t.Start();
+            typeof(Program).GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
+            t.Dispose();
+            if (error != null) error.Throw();
+            if (!ran) throw new TimeoutException("the main window never showed the home page");
+        }
+
+        /// <summary>Answers the next Login dialog as a user does: once it has read its remembered fields,
+        /// types the name and password, sets "remember me" and clicks the login button.</summary>
+        public static void AnswerLogin(string user, string pwd, bool remember = false)
+        {
+            OnDialog = d =>
+            {
+                if (!(d is VELNOLIA.Forms.Entrance.Login) || Get<System.Windows.Forms.Timer>(d, "timer1").Enabled) return false;
+                Find<TextBox>(d, "textBox1").Text = user;
+                Find<TextBox>(d, "textBox2").Text = pwd;
+                Find<CheckBox>(d, "checkBox1").Checked = remember;
+                Call(d, "picLogin_Click", d, EventArgs.Empty);
+                return true;
+            };
+        }
+
+        /// <summary>Logs in through the main window's "登陆" link (MainForm.lblLogin_LinkClicked) and the Login dialog.</summary>
+        public static void LogIn(MainForm f, string user, string pwd, bool remember = false)
+        {
+            AnswerLogin(user, pwd, remember);
+            Call(f, "lblLogin_LinkClicked", f, null);
+            OnDialog = null;
+        }
     }
 }

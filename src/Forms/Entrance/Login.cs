@@ -43,7 +43,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void lblRegister_MouseEnter(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag.png");
             Rectangle dstRect = new Rectangle(-58, 0, 116, 24);
             Bitmap bmp = new Bitmap(58, 24);
             Graphics g = Graphics.FromImage(bmp);
@@ -57,7 +57,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void lblRegister_MouseLeave(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag1.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag1.png");
             Rectangle dstRect = new Rectangle(0, 0, 116, 24);
             Bitmap bmp = new Bitmap(58, 24);
             Graphics g = Graphics.FromImage(bmp);
@@ -71,7 +71,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void lblPwd_MouseEnter(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag2.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag2.png");
             Rectangle dstRect = new Rectangle(-51, 0, 102, 20);
             Bitmap bmp = new Bitmap(51, 20);
             Graphics g = Graphics.FromImage(bmp);
@@ -85,7 +85,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void lblPwd_MouseLeave(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag3.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag3.png");
             Rectangle dstRect = new Rectangle(0, 0, 102, 20);
             Bitmap bmp = new Bitmap(51, 20);
             Graphics g = Graphics.FromImage(bmp);
@@ -99,7 +99,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picLogin_MouseHover(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\login.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/login.png");
             Rectangle dstRect = new Rectangle(-109, 0, 327, 31);
             Bitmap bmp = new Bitmap(109, 31);
             Graphics g = Graphics.FromImage(bmp);
@@ -115,7 +115,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picLogin_MouseLeave(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\login1.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/login1.png");
             Rectangle dstRect = new Rectangle(0, 0, 327, 31);
             Bitmap bmp = new Bitmap(109, 31);
             Graphics g = Graphics.FromImage(bmp);
@@ -130,7 +130,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picLogin_MouseDown(object sender, MouseEventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\login2.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/login2.png");
             Rectangle dstRect = new Rectangle(-218, 0, 327, 31);
             Bitmap bmp = new Bitmap(109, 31);
             Graphics g = Graphics.FromImage(bmp);
@@ -145,7 +145,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picClosebtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\close1.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/close1.png");
             Rectangle dstRect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -160,7 +160,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\close2.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/close2.png");
             Rectangle dstRect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -175,7 +175,7 @@ namespace VELNOLIA.Forms.Entrance
         /// </summary>
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\close.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/close.png");
             Rectangle dstRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -188,9 +188,9 @@ namespace VELNOLIA.Forms.Entrance
         private void Login_Load(object sender, EventArgs e)
         {
             //调用BitmapRegion.cs类 设置外观形状
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Images\Login_Images\loginform.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "/Images/Login_Images/loginform.png"));
 
-            Image oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag1.png");
+            Image oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag1.png");
             Rectangle dstRect = new Rectangle(0, 0, 116, 24);
             Bitmap bmp = new Bitmap(58, 24);
             Graphics g = Graphics.FromImage(bmp);
@@ -198,7 +198,7 @@ namespace VELNOLIA.Forms.Entrance
             g.DrawImage(oImage, dstRect);
             lblRegister.Image = bmp;
 
-            oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\tag3.png");
+            oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/tag3.png");
             dstRect = new Rectangle(0, 0, 102, 20);
             bmp = new Bitmap(51, 20);
             g = Graphics.FromImage(bmp);
@@ -206,7 +206,7 @@ namespace VELNOLIA.Forms.Entrance
             g.DrawImage(oImage, dstRect);
             lblPwd.Image = bmp;
 
-            oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\close.png");
+            oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/close.png");
             dstRect = new Rectangle(0, 0, 118, 28);
             bmp = new Bitmap(28, 28);
             g = Graphics.FromImage(bmp);
@@ -219,7 +219,7 @@ namespace VELNOLIA.Forms.Entrance
             //实现透明背景
             TransparentCS.GetBGImage(picClosebtn, -picClosebtn.Location.X, -picClosebtn.Location.Y);
 
-            oImage = Image.FromFile(Application.StartupPath + "\\Images\\Login_Images\\login1.png");
+            oImage = Image.FromFile(Application.StartupPath + "/Images/Login_Images/login1.png");
             dstRect = new Rectangle(0, 0, 327, 31);
             bmp = new Bitmap(109, 31);
             g = Graphics.FromImage(bmp);
