@@ -51,7 +51,11 @@ namespace VELNOLIA.Tests
                 db.AddnewData("insert into EduInfo(ID,ResumeID,SchoolName) values('99999','99998','旧学校')");
                 db.AddnewData("insert into UserSearch(Index1,UserID,IndexAll) values(99997,'1','旧搜索')");
                 db.AddnewData("insert into My_Favorites(POSITION_NO,USERID,POSITION_NAME) values('99996','1','旧收藏')");
-                LogInSeeded();
+                Ui.InMainWindow(f =>
+                {
+                    Ui.LogIn(f, "jobseeker01", "seekjob01");
+                    Ui.Until(() => Program.bolFlagMyResume && Program.bolFlagMySearch && Program.bolFlagMyCollection);
+                });
                 DataTable user = db.GetDataTable("select PName, UserID from UserInfo");
                 Assert.Equal(new object[] { "王小明", Program.UserID }, user.Rows.Cast<DataRow>().Single().ItemArray);
                 Assert.Equal("软件开发求职简历", db.GetDataTable("select PName from ResumeInfo").Rows[0][0]);
@@ -61,28 +65,6 @@ namespace VELNOLIA.Tests
                 Assert.Empty(db.GetDataTable("select * from My_Favorites where POSITION_NO='99996'").Rows);
                 Assert.Empty(Ui.Messages);
             });
-        }
-
-        /// <summary>
-        /// Logs in as the seeded account and runs the syncs that MainForm.lblLogin_LinkClicked starts once
-        /// its Login dialog returns OK: the Login web call, the account fields Login's completion keeps,
-        /// then the three starters. (Until the Login dialog opens under Mono and Ui.LogIn lands.)
-        /// </summary>
-        static void LogInSeeded()
-        {
-            MainForm main = new MainForm();
-            XmlDocument reply = new XmlDocument();
-            reply.LoadXml(new JobService().Login("jobseeker01", new Cry().EnCrypto("seekjob01", "JobService")).Split('|')[1]);
-            XmlNode user = reply.SelectSingleNode("Message/context");
-            Program.UserID = user["yid"].InnerText;
-            Program.UserName = user["name"].InnerText;
-            Program.UserPwd = user["pwd"].InnerText;
-            Program.bolFlagMyResume = Program.bolFlagMySearch = Program.bolFlagMyCollection = false;
-            Ui.Call(main, "Contrast2");
-            Ui.Call(main, "ContrastSearchSet");
-            Ui.Call(main, "ContrastMyCollection");
-            Ui.Until(() => Program.bolFlagMyResume && Program.bolFlagMySearch && Program.bolFlagMyCollection);
-            main.Dispose();
         }
     }
 }

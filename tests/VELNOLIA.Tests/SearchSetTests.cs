@@ -19,41 +19,11 @@ namespace VELNOLIA.Tests
             string name = "ss" + Guid.NewGuid().ToString("N").Substring(0, 8), pwd = "pass" + name.Substring(2, 6);
             Cry cry = new Cry();
             new JobService().CreateUser(new[] { name, cry.EnCrypto(pwd, "UserInfo"), name + "@example.com", "q1", cry.EnCrypto("a", "Q"), "q2", cry.EnCrypto("b", "Q"), "q3", cry.EnCrypto("c", "Q") });
-            Ui.Run(() =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
-                Exception error = null;
-                var t = new Timer { Interval = 100 };
-                t.Tick += (s, e) =>
-                {
-                    MainForm f = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
-                    if (f == null || !f.Visible || !(MainForm.currentUC is PositionSearchUC)) return;
-                    t.Stop();
-                    try
-                    {
-                        LogIn(f, name, pwd);
-                        body(f);
-                    }
-                    catch (Exception ex) { error = ex; }
-                    finally { f.Close(); }
-                };
-                t.Start();
-                typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-                if (error != null) throw error;
-            });
-        }
-
-        /// <summary>
-        /// Logs in as MainForm.lblLogin_LinkClicked does, through the Login dialog's own reply handler: the dialog
-        /// itself can't be shown here yet (its images are missing), until Ui.LogIn lands.
-        /// </summary>
-        static void LogIn(MainForm f, string name, string pwd)
-        {
-            var login = new Login();
-            string reply = new JobService().Login(name, new Cry().EnCrypto(pwd, "JobService"));
-            Ui.Call(login, "client_LoginCompleted", login, new LoginCompletedEventArgs(new object[] { reply }, null, false, null));
-            Assert.Equal(DialogResult.OK, login.DialogResult);
-            MainForm.intFlag = 1;
-            f.picPosition_Click(f, EventArgs.Empty);
+                Ui.LogIn(f, name, pwd);
+                body(f);
+            }));
         }
 
         /// <summary>Saves the home page's criteria (in 广东 深圳) as a personal search under that name.</summary>

@@ -44,6 +44,12 @@ namespace VELNOLIA.Tests
                     try
                     {
                         FreshDatabase();
+                        // Each test starts as a fresh run of the program does.
+                        Program.bolFlagMySearch = Program.bolFlagMyCollection = Program.bolFlagMyPosition = false;
+                        Program.bolFlagMyInterview = Program.bolFlagMyResume = Program.bolFlagCivil = false;
+                        Program.UserID = Program.UserName = "LocalSystem";
+                        Program.State = null;
+                        MainForm.intFlag = 0;
                         Messages.Clear();
                         OnDialog = null;
                         watcher = new System.Windows.Forms.Timer { Interval = 50 };

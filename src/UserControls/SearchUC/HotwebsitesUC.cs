@@ -43,7 +43,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 client = new JobService();
                 client.GetHotSeachCompleted += new GetHotSeachCompletedEventHandler(client_GetHotSeachCompleted);
                 client.GetHotJobsCompleted += new GetHotJobsCompletedEventHandler(client_GetHotJobsCompleted);
-                client.GetHotSeachAsync(Program.UserName, Program.UserPwd);
+                client.GetHotSeachAsync(Program.UserName, Program.UserPwd, new object());
             }
             catch (Exception)
             {
@@ -73,7 +73,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         private void cbox_city_SelectedIndexChanged(object sender, EventArgs e)
         {
-            client.GetHotJobsAsync(cbox_city.SelectedValue.ToString(), Program.UserName, Program.UserPwd);
+            client.GetHotJobsAsync(cbox_city.SelectedValue.ToString(), Program.UserName, Program.UserPwd, new object());
         }
 
         private void client_GetHotSeachCompleted(object sender, GetHotSeachCompletedEventArgs e)
