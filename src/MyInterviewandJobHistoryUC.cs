@@ -113,7 +113,7 @@ namespace VELNOLIA
         {
             //设置按钮
 
-            Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮1.jpg");
+            Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮1.jpg");
 
             // The button image is a 304-pixel strip holding three 101-pixel frames. An x offset of
             // 0 shows the idle frame, -101 the hover frame, and -202 the pressed frame, drawn into
@@ -190,11 +190,10 @@ namespace VELNOLIA
                 {
                     long conversationID;
                     // A non-numeric SerConversationID skips the node. The insert runs only when
-                    // deleteData returns true for the lookup query, which the check treats as
-                    // "this server session id is not stored yet", so repeated replies add no
-                    // duplicate rows.
+                    // the lookup finds no row, i.e. this server session id is not stored yet, so
+                    // repeated replies add no duplicate rows.
                     if (long.TryParse(counselorsNode.SelectSingleNode("SerConversationID").InnerText, out conversationID)
-                        && db.deleteData("select SerConversationID from tb_Counselors where SerConversationID = " + conversationID))//验证本地是否已经有这个服务器的会话id了
+                        && db.GetDataTable("select SerConversationID from tb_Counselors where SerConversationID = " + conversationID).Rows.Count == 0)//验证本地是否已经有这个服务器的会话id了
                     {
                         // The id is numeric from TryParse and UserID comes from Program. Every
                         // text field passes through EscapeSqlText before it is quoted, so a quote
@@ -333,7 +332,7 @@ namespace VELNOLIA
         /// <param name="e"></param>
         private void button1_MouseDown(object sender, MouseEventArgs e)
         {
-            Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮1.jpg");
+            Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮1.jpg");
             Rectangle rec = new Rectangle(-202, 0, 304, 31);
             Bitmap bmp = new Bitmap(101, 31);
             Graphics g = Graphics.FromImage(bmp);
@@ -382,7 +381,7 @@ namespace VELNOLIA
             // The selected button keeps its pressed image, and hover does not replace it.
             if (clickbutton != picbutton1)
             {
-                Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮1_1.jpg");
+                Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮1_1.jpg");
                 Rectangle rec = new Rectangle(-101, 0, 304, 31);
                 Bitmap bmp = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bmp);
@@ -401,7 +400,7 @@ namespace VELNOLIA
         {
             if (clickbutton != picbutton1)
             {
-                Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮0.jpg");
+                Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮0.jpg");
                 Rectangle rec = new Rectangle(0, 0, 304, 31);
                 Bitmap bmp = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bmp);
@@ -418,7 +417,7 @@ namespace VELNOLIA
         /// <param name="e"></param>
         public void picbutton2_MouseDown(object sender, MouseEventArgs e)
         {
-            Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮2.jpg");
+            Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮2.jpg");
             Rectangle rec = new Rectangle(-202, 0, 304, 31);
             Bitmap bmp = new Bitmap(101, 31);
             Graphics g = Graphics.FromImage(bmp);
@@ -472,7 +471,7 @@ namespace VELNOLIA
         {
             if (clickbutton != picbutton2)
             {
-                Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮2_2.jpg");
+                Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮2_2.jpg");
                 Rectangle rec = new Rectangle(-101, 0, 304, 31);
                 Bitmap bmp = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bmp);
@@ -491,7 +490,7 @@ namespace VELNOLIA
         {
             if (clickbutton != picbutton2)
             {
-                Image im = Image.FromFile(Application.StartupPath + "\\images\\Tips\\按钮0.jpg");
+                Image im = Image.FromFile(Application.StartupPath + "/images/Tips/按钮0.jpg");
                 Rectangle rec = new Rectangle(0, 0, 304, 31);
                 Bitmap bmp = new Bitmap(101, 31);
                 Graphics g = Graphics.FromImage(bmp);

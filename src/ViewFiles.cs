@@ -76,7 +76,7 @@ namespace VELNOLIA
         private void picClose_MouseMove(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\close.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/close.png");
             // close.png is a 118 px wide strip of 28 px frames spaced 42 px apart. Offset 0 shows
             // the normal frame, -42 the hover frame and -84 the pressed frame, clipped to a 28x28
             // bitmap.
@@ -91,7 +91,7 @@ namespace VELNOLIA
         private void picClose_MouseLeave(object sender, EventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\close.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/close.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -103,7 +103,7 @@ namespace VELNOLIA
         private void picClose_MouseDown(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\close.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/close.png");
             Rectangle destRect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -115,7 +115,7 @@ namespace VELNOLIA
         private void picClose_MouseUp(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\close.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/close.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -130,9 +130,9 @@ namespace VELNOLIA
             // The strip depends on the window state. max.png is used while normal, max1.png while
             // maximized, so the icon shows the action a click would take.
             if (this.WindowState == FormWindowState.Normal)
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max.png");
             else
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max1.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max1.png");
             Rectangle destRect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -145,9 +145,9 @@ namespace VELNOLIA
         {
             Image sourceImg = null;
             if (this.WindowState == FormWindowState.Normal)
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max.png");
             else
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max1.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max1.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -160,9 +160,9 @@ namespace VELNOLIA
         {
             Image sourceImg = null;
             if (this.WindowState == FormWindowState.Normal)
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max.png");
             else
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max1.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max1.png");
             Rectangle destRect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -175,9 +175,9 @@ namespace VELNOLIA
         {
             Image sourceImg = null;
             if (this.WindowState == FormWindowState.Normal)
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max.png");
             else
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max1.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max1.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -189,7 +189,7 @@ namespace VELNOLIA
         private void picMin_MouseMove(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\min.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/min.png");
             Rectangle destRect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -201,7 +201,7 @@ namespace VELNOLIA
         private void picMin_MouseUp(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\min.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/min.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -213,7 +213,7 @@ namespace VELNOLIA
         private void picMin_MouseLeave(object sender, EventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\min.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/min.png");
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -225,7 +225,7 @@ namespace VELNOLIA
         private void picMin_MouseDown(object sender, MouseEventArgs e)
         {
             Image sourceImg = null;
-            sourceImg = Image.FromFile(Application.StartupPath + "\\image\\min.png");
+            sourceImg = Image.FromFile(Application.StartupPath + "/image/min.png");
             Rectangle destRect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -309,12 +309,12 @@ namespace VELNOLIA
                 // borderless form does not cover the taskbar.
                 this.MaximumSize = new Size(Screen.PrimaryScreen.WorkingArea.Width, Screen.PrimaryScreen.WorkingArea.Height);
                 this.WindowState = FormWindowState.Maximized;
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max1.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max1.png");
             }
             else
             {
                 this.WindowState = FormWindowState.Normal;
-                sourceImg = Image.FromFile(Application.StartupPath + "\\image\\max.png");
+                sourceImg = Image.FromFile(Application.StartupPath + "/image/max.png");
             }
             Rectangle destRect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);

@@ -680,12 +680,15 @@ namespace JobServer
         }
 
         /// <summary>clientversion: "file path,yyyyMMddHHmmss" per uploaded résumé. The caller's counselling sessions on a
-        /// listed résumé file come back as Counselors rows; in returnMsg4 the ids of those on files no longer listed.</summary>
+        /// listed résumé file come back as Counselors rows; in returnMsg4 the ids of those on files no longer listed.
+        /// Nothing in the program records its uploaded files (tb_file_51job), so when the client lists none, all of
+        /// the caller's sessions come back and none is deleted.</summary>
         static object InterviewContrast(Req r)
         {
             Account a = Need(r);
             HashSet<string> files = new HashSet<string>(Held(r.A("clientversion", 0)).Select(f => Path.GetFileName(f.Replace('\\', '/'))));
             List<XElement> mine = Sessions.Where(s => N(s, "user") == a.Id).ToList();
+            if (files.Count == 0) files.UnionWith(mine.Select(s => A(s, "file")));
             return X(new XElement("returnMsg",
                 new XElement("Counselors", mine.Where(s => files.Contains(A(s, "file"))).Select(s => Row("c", "SerConversationID", A(s, "id"),
                     "ServerName", A(s, "serverName"), "ServerPwd", A(s, "serverPwd"), "ServerCode", A(s, "serverCode"), "KeyWord", A(s, "keyword"),

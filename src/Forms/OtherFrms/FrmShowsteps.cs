@@ -243,7 +243,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.Location = pntLocation;
 
             String strPicPath = Application.StartupPath;
-            Bitmap imgWindow = new Bitmap(strPicPath + @"\image\Showsteps_Background.png");
+            Bitmap imgWindow = new Bitmap(strPicPath + @"/image/Showsteps_Background.png");
             // This cuts the borderless window to the shape of the background image. The PNG must
             // exist under the startup folder, or the Bitmap constructor throws.
             BitmapRegion.CreateControlRegion(this, imgWindow);
@@ -287,7 +287,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     // At step 1 the back link is hidden, since there is no earlier step on this
                     // window.
                     llblLast.Visible = false;
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\1.png"); 
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/1.png"); 
                     timer1.Enabled = false;
                     break;
 
@@ -324,7 +324,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     }
 
                     lblTitle.Text = "在这里有详细的职位列表";
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\2.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/2.png");
                     timer1.Enabled = false;
                     break;
 
@@ -349,7 +349,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     pform1.picHotWeb_Click(sender, e);
                     lblTitle.Text = "在这里有最新的就业信息";
                    
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\4.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/4.png");
                     timer1.Enabled = false;
                     break;
                 case 6:
@@ -362,7 +362,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     this.Location = pntLocation;
                     lblTitle.Text = "开始，单击“我的简历”";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\5.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/5.png");
                     timer1.Enabled = false;
                     break;
 
@@ -378,7 +378,7 @@ namespace VELNOLIA.Forms.OtherFrms
                         this.Location = pntLocation;
                         lblTitle.Text = "单击“收藏职位”";
 
-                        picShow.Image = new Bitmap(Application.StartupPath + @"\image\6.png");
+                        picShow.Image = new Bitmap(Application.StartupPath + @"/image/6.png");
                         timer1.Enabled = false;
                         break;
                 case 8:
@@ -405,7 +405,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "在这里有关于企业的详细资料";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\7.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/7.png");
                     timer1.Enabled = false;
                     break;
                 case 10:
@@ -431,7 +431,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "在这里显示你应聘的企业";
                   
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\8.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/8.png");
                     timer1.Enabled = false;
                     break;
                 case 12:
@@ -444,7 +444,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     this.Location = pntLocation;
                     lblTitle.Text = "在这里你可以选择想了解的企业";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\9.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/9.png");
                     timer1.Enabled = false;
                     break;
                 case 13:
@@ -457,7 +457,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "这里有该企业的简介";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\10.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/10.png");
                     timer1.Enabled = false;
                     break;
                 case 14:
@@ -469,7 +469,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "这里有相关类似企业介绍";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\11.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/11.png");
                     timer1.Enabled = false;
                     break;
 
@@ -481,7 +481,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "这里还会有该企业的职位列表";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\12.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/12.png");
                     timer1.Enabled = false;
                     break;
 
@@ -551,7 +551,7 @@ namespace VELNOLIA.Forms.OtherFrms
                 case 1:
                     lblTitle.Text = "首先，找到“经验”的位置";
                     llblLast.Visible = false;
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\1.png"); ;
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/1.png"); ;
                     timer2.Enabled = false;
                     break;
                 case 2:
@@ -609,7 +609,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     lblTitle.Text = "开始，单击“我的简历”";
                     this.Location = pntLocation;
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\5.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/5.png");
                     timer2.Enabled = false;
                     break;
                 case 6:
@@ -621,7 +621,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     this.Location = pntLocation;
                     lblTitle.Text = "先单击“简历管理图标”";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\4.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/4.png");
                     timer2.Enabled = false;
                     break;
 
@@ -665,7 +665,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     p15.picCivil_Click(sender, e);
                     lblTitle.Text = "先选择省份";
                     this.Location = pntLocation;
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\8.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/8.png");
                     timer2.Enabled = false;
                     break;
                 case 12:
@@ -675,7 +675,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     this.Location = pntLocation;
                     lblTitle.Text = "开始，单击“企业名称”, 在这里你可以选择想了解的企业";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\9.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/9.png");
                     timer2.Enabled = false;
                     break;
                 case 13:
@@ -686,7 +686,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "这里有该企业的简介";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\10.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/10.png");
                     timer2.Enabled = false;
                     break;
                 case 14:
@@ -697,7 +697,7 @@ namespace VELNOLIA.Forms.OtherFrms
 
                     lblTitle.Text = "这里有相关类似企业介绍";
 
-                    picShow.Image = new Bitmap(Application.StartupPath + @"\image\11.png");
+                    picShow.Image = new Bitmap(Application.StartupPath + @"/image/11.png");
                     timer2.Enabled = false;
                     break;
 

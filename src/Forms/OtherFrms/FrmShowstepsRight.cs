@@ -90,7 +90,7 @@ namespace VELNOLIA.Forms.OtherFrms
             // set PntLocation before showing.
             this.Location = pntLocation;
             SetFont();
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Images\Other\FrmShowstepsRight.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"/Images/Other/FrmShowstepsRight.png"));
             // The starting step runs on the first tick, after the form has loaded.
             this.timer1.Enabled = true;
         }
@@ -138,7 +138,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     // so the two offsets must stay equal.
                     this.Location = new Point(this.Location.X, this.Location.Y + 87);
                     this.lblTitle.Text = "点击此处可以删除你做的干预点！";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + @"\Images\Other\showsteps34-4.jpg");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + @"/Images/Other/showsteps34-4.jpg");
                     this.timer1.Enabled = false;
                     break;
                 case 3:
@@ -326,7 +326,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     // Undoes the 87 px move made by forward step 2.
                     this.Location = new Point(this.Location.X, this.Location.Y - 87);
                     this.lblTitle.Text = "点击可以设置你预计达到的工资。";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + @"\Images\Other\showsteps25.jpg");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + @"/Images/Other/showsteps25.jpg");
                     this.timer2.Enabled = false;
                     break;
                 case 3:
@@ -401,7 +401,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     // Undoes the 87 px move of step 13 and replaces the end text that step set.
                     this.Location = new Point(this.Location.X, this.Location.Y - 87);
                     this.lblTitle.Text = "点击此处可以启动自定义分析。";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + @"\Images\Other\showsteps32-1.jpg");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + @"/Images/Other/showsteps32-1.jpg");
                     this.llblNext.Text = "下一页>1";
                     this.timer2.Enabled = false;
                     break;

@@ -249,7 +249,7 @@ namespace VELNOLIA.Forms.OtherFrms
             SetFont();
             // Shapes the window to the guide image read from Resources under the startup path; a
             // missing file throws here.
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "\\Resources\\Images\\yindao.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "/Resources/Images/yindao.png"));
             // The first tick draws the content for the initial IntStepnum.
             this.timer1.Enabled = true;
 
@@ -281,7 +281,7 @@ namespace VELNOLIA.Forms.OtherFrms
                 case 1:
                     ((PositionSearchUC)(MainForm.currentUC)).picHanghead2_Click(sender, e);
                     this.lblTitle.Text = "点击“翻页”按钮或拖动右侧滚动条即可翻看更多职业哦。小贴士：按Enter键或保存筛选条件可以快速定位到这页哦。";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + "\\Resources\\Images\\yd1_1.png");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + "/Resources/Images/yd1_1.png");
                     this.timer1.Enabled = false;
                     break;
                 case 2:
@@ -304,7 +304,7 @@ namespace VELNOLIA.Forms.OtherFrms
                 case 3:
                     ((PositionSearchUC)(MainForm.currentUC)).picHanghead3_Click(sender, e);
                     this.lblTitle.Text = "这里是该职位的详细信息哦，还包括岗位职责、薪资结构等详情。";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + "\\Resources\\Images\\yd3_1.png");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + "/Resources/Images/yd3_1.png");
                     this.timer1.Enabled = false;
                     break;
                 case 4:
@@ -352,7 +352,7 @@ namespace VELNOLIA.Forms.OtherFrms
                     // These are set even when the page switch above throws, because those
                     // exceptions are discarded.
                     this.lblTitle.Text = "请选择需要查看的类别。";
-                    this.picShow.Image = new Bitmap(Application.StartupPath + "\\Resources\\Images\\yd4_1.png");
+                    this.picShow.Image = new Bitmap(Application.StartupPath + "/Resources/Images/yd4_1.png");
                     this.timer1.Enabled = false;
                     break;
                 case 6:
