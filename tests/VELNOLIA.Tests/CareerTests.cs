@@ -1,9 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
-using VELNOLIA.Forms.Entrance;
 using VELNOLIA.Forms.OtherFrms;
 using Xunit;
 
@@ -16,7 +14,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Career_record_lists_the_servers_history_rows()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 LogIn(f);
                 MyInterviewandJobHistoryUC page = OpenCareer(f);
@@ -29,7 +27,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Interview_improvement_lands_the_sessions_once()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 // Logging out and in again ("重新登录") compares the sessions anew: the stored ones are not added twice.
                 foreach (string link in new[] { "lblLogin_LinkClicked", "lblReLogin_LinkClicked" })
@@ -45,7 +43,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void An_interview_skill_article_opens()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 string articles = Path.Combine(Ui.StartupPath, "InterviewSkillsProduce mode");
                 if (Directory.Exists(articles)) Directory.Delete(articles, true);
@@ -64,7 +62,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void A_server_doc_file_turns_into_a_page()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 LogIn(f);
                 ListView list = OpenInterviews(f);
@@ -81,7 +79,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void The_civil_service_tab_lists_each_groups_rows()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 f.picCivil_Click(f, EventArgs.Empty);
                 Ui.Until(() => MainForm.currentUC is Recruitment && Rows("select count(*) from Province_Civil_Servant") == 2);
@@ -96,7 +94,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void The_guided_tour_walks_to_its_end_and_back_one_step()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 LogIn(f);
                 int shown = 0;
@@ -154,44 +152,11 @@ namespace VELNOLIA.Tests
             return Convert.ToInt64(new DataBaseConnection().GetDataTable(sql).Rows[0][0]);
         }
 
-        /// <summary>Starts the program and runs the body once the main window shows its home page.</summary>
-        static void InMainWindow(Action<MainForm> body)
-        {
-            ExceptionDispatchInfo error = null;
-            bool ran = false;
-            // A fresh start of the program: its process-wide state as Program declares it.
-            Program.bolFlagMySearch = Program.bolFlagMyCollection = Program.bolFlagMyPosition = Program.bolFlagMyInterview = Program.bolFlagMyResume = Program.bolFlagCivil = false;
-            Program.UserID = Program.UserName = "LocalSystem";
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                MainForm f = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
-                if (f == null || !f.Visible || MainForm.currentUC == null) return;
-                t.Stop();
-                ran = true;
-                try { body(f); }
-                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
-                f.Close();
-            };
-            t.Start();
-            typeof(Program).GetMethod("Main", System.Reflection.BindingFlags.Static | System.Reflection.BindingFlags.NonPublic).Invoke(null, null);
-            t.Dispose();
-            if (error != null) error.Throw();
-            Assert.True(ran, "main window never showed the home page");
-        }
-
         /// <summary>Logs in as jobseeker01 through the main window's "登陆" link (or "重新登录", which logs out
         /// first) and the Login dialog.</summary>
         static void LogIn(MainForm f, string link = "lblLogin_LinkClicked")
         {
-            Ui.OnDialog = d =>
-            {
-                if (!(d is Login)) return false;
-                Ui.Find<TextBox>(d, "textBox1").Text = "jobseeker01";
-                Ui.Find<TextBox>(d, "textBox2").Text = "seekjob01";
-                Ui.Call(d, "picLogin_Click", d, EventArgs.Empty);
-                return true;
-            };
+            Ui.AnswerLogin("jobseeker01", "seekjob01");
             Ui.Call(f, link, f, null);
             Ui.OnDialog = null;
             Assert.Equal("jobseeker01", Program.UserName);
