@@ -286,6 +286,23 @@ namespace VELNOLIA.Middle
             }
         }
         /// <summary>
+        /// 简历窗体发来的键（"前一个键>键" 为同名键按前一项区分）对应下面读取的字段
+        /// </summary>
+        private static readonly Dictionary<string, string> ResumeFields = new Dictionary<string, string>
+        {
+            { "CardNO", "CardCode" }, { "City", "LivingCity" }, { "Phone", "MobileCode" }, { "Phone>EduLevel", "Tel" }, { "WorkState", "JobState" },
+            { "ResumeName", "Temp1" }, { "FilePhoto", "Temp2" }, { "Salary", "Temp4" }, { "Integrity", "Temp5" },
+            { "EduBeginYear", "BeginYear" }, { "EduBeginMonth", "BeginMonth" }, { "EduEndYear", "EndYear" }, { "EduEndMonth", "EndMonth" },
+            { "EduSchool", "SchoolName" }, { "EduMajor", "Professional" }, { "EduLevel", "Education" }, { "EduObj", "Description" }, { "EduIsUnified", "Overseas" },
+            { "WorkUnit", "CompanyName" }, { "WorkIndustryActivity", "WorkIndustryID" }, { "WorkCity", "CompanyScale" }, { "WorkEnterprise", "CompanyNature" },
+            { "WorkDept", "Departments" }, { "WorkPost", "Jobs" }, { "WorkObj", "WorkDescription" },
+            { "WorkLanguage", "WorkType" }, { "WorkLanCom", "City" }, { "WorkLanSkill", "IndustryID" }, { "WorkComSkill", "FunctionID" },
+            { "WorkComMaster", "Salary" }, { "WorkComAbility", "HillockTime" }, { "WorkComAbility>WorkObj", "Remark" },
+            { "OtherType", "EnglishLevel" }, { "OtherName", "TOEFL" }, { "OtherPhone", "GRE" }, { "PaperType", "JapaneseLevel" },
+            { "PaperAddress", "GMAT" }, { "PaperCard", "IELTS" }, { "PaperNO", "OtherLanguage" }
+        };
+
+        /// <summary>
         /// 进行简历的创建
         /// </summary>
         public bool AddResume(string[] Resume, string strReturn)
@@ -293,6 +310,17 @@ namespace VELNOLIA.Middle
             bool flag = false;
             try
             {
+                //简历窗体的 "键=值" 换成 "字段:值"
+                string[] items = new string[Resume.Length];
+                for (int i = 0; i < Resume.Length; i++)
+                {
+                    string key = Resume[i].Substring(0, Resume[i].IndexOf('=')), field;
+                    string pair = (i > 0 ? Resume[i - 1].Substring(0, Resume[i - 1].IndexOf('=')) : "") + ">" + key;
+                    if (!ResumeFields.TryGetValue(pair, out field) && !ResumeFields.TryGetValue(key, out field))
+                        field = key;
+                    items[i] = field + ":" + Resume[i].Substring(key.Length + 1);
+                }
+                Resume = items;
                 List<enResume_Education> lisEnResume_Education = new List<enResume_Education>();
                 enResume_Education _enResume_Education = new enResume_Education();
 
@@ -565,7 +593,7 @@ namespace VELNOLIA.Middle
                             case "WorkIndustryID":
                                 {
                                     if (Resume[i].Substring(Resume[i].IndexOf(":") + 1) != "")
-                                        _enResume_Work.IndustryID = int.Parse(Resume[i].Substring(Resume[i].IndexOf(":") + 1));
+                                        _enResume_Work.IndustryID = int.Parse(Resume[i].Substring(Resume[i].IndexOf(":") + 1).Split('+')[0]);
                                     else
                                         _enResume_Work.IndustryID =int.MinValue;
                                 }
@@ -835,8 +863,8 @@ namespace VELNOLIA.Middle
                 {
                     case 1: DeleteResume_UserMessage(Rid); break;
                     case 2: DeleteResume_Education(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
-                    case 3: DeleteResume_Intention(Rid); break;
-                    case 4: DeleteResume_Language(Rid); break;
+                    case 3: DeleteResume_Intention(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
+                    case 4: DeleteResume_Language(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
                     case 5: DeleteResume_Work(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
                 }
                 bool flag = AddResume(Resume, strReturn);
@@ -1076,7 +1104,7 @@ namespace VELNOLIA.Middle
             try
             {
                 cc.GenerateResume(strary1, strary2, strary3, strary4, strary5, strTemp + "号", ResumeName);
-                return Application.StartupPath + @"\Resume\" + ResumeName + ".doc";
+                return Application.StartupPath + @"\Resume\DownResume\" + ResumeName + ".doc";
             }
             catch (Exception)
             {

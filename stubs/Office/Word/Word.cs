@@ -2,10 +2,12 @@
 // program's calls: Word is a host program that can't run here. A document is a plain text file: Open reads
 // it, GoTo a bookmark puts the insertion point where the text holds the marker {name} (the marker is taken
 // out; with no such marker, at the end), TypeText inserts there, Close with SaveChanges writes the text back,
-// and SaveAs to filtered HTML writes the text (and added pictures) as a simple HTML page.
+// and SaveAs to filtered HTML writes the text (and added pictures) as a simple HTML page, leaving out the markers
+// of bookmarks never gone to (a bookmark is not text).
 using System.Collections.Generic;
 using System.IO;
 using System.Text;
+using System.Text.RegularExpressions;
 
 namespace Microsoft.Office.Interop.Word
 {
@@ -93,7 +95,7 @@ namespace Microsoft.Office.Interop.Word
             string path = FileName.ToString();
             StringBuilder html = new StringBuilder();
             html.Append("<html><head><meta charset=\"utf-8\"></head><body><pre>")
-                .Append(Html(Text.ToString())).Append("</pre>");
+                .Append(Html(Regex.Replace(Text.ToString(), @"\{[A-Za-z]+[0-9]*\}", ""))).Append("</pre>");
             foreach (InlineShape shape in InlineShapes.Items)
                 html.AppendFormat("<img src=\"{0}\" width=\"{1}\" height=\"{2}\">", Html(shape.FileName), shape.Width, shape.Height);
             html.Append("</body></html>");

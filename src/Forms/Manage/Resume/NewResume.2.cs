@@ -426,8 +426,8 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     foreach (string arrname in arr)
                     {
-                        // Compares the text after the last backslash of each path.
-                        if (arrname.Substring(arrname.LastIndexOf("\\") + 1) == pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf("\\") + 1))
+                        // Compares the file names of the two paths.
+                        if (System.IO.Path.GetFileName(arrname) == System.IO.Path.GetFileName(pictureBox1.ImageLocation))
                         {
                             try
                             {
@@ -494,13 +494,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                     foreach (string arrname in arr)
                     {
                         //重复图片不再保存
-                        if (arrname.Substring(arrname.LastIndexOf("\\") + 1) == pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf("\\") + 1))
+                        if (System.IO.Path.GetFileName(arrname) == System.IO.Path.GetFileName(pictureBox1.ImageLocation))
                             return;
                     }
                 }
                 //判断之后再保存
-                System.IO.File.Copy(pictureBox1.ImageLocation, Application.StartupPath + "\\userphoto\\" + pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf("\\") + 1));
-                arr.Add(Application.StartupPath + "\\userphoto\\" + pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf("\\") + 1));
+                System.IO.File.Copy(pictureBox1.ImageLocation, Application.StartupPath + "\\userphoto\\" + System.IO.Path.GetFileName(pictureBox1.ImageLocation));
+                arr.Add(Application.StartupPath + "\\userphoto\\" + System.IO.Path.GetFileName(pictureBox1.ImageLocation));
                 #endregion
             }
         }

@@ -107,7 +107,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     //一个人的简历名称不能相同
                     int userid = int.Parse(Program.UserID);
                     Middle.ResumeCS userResumeCS = new Middle.ResumeCS();
-                    DataTable dt = userResumeCS.Search(userid.ToString(), "UserID", "UserInfo", "PName");
+                    DataTable dt = userResumeCS.Search(userid.ToString(), "UserID", "Resume_UserMessage", "Temp1");
                     if (!bolFlag)
                     {
                         for (int i = 0; i < dt.Rows.Count; i++)
@@ -124,8 +124,8 @@ namespace VELNOLIA.Forms.Manage.Resume
                         integrity++;
                     if (panel_work.Controls.Count > 0)
                         integrity++;
-                    if (kryptonButton6.Text != @"新增与多门语言相关的专业技能/特长" ||
-                       kryptonButton7.Text != @"新增与计算机有关的专业技能/特长" ||
+                    if (kryptonButton6.Text != @"选择期望从事的行业" ||
+                       kryptonButton7.Text != @"选择期望从事的职位" ||
                         checkedListBox1.Items.Count > 0)
                         integrity = integrity + 0.5;
                     if (comboBox6.Text != @"如父母/那么祸就马上会降临于我" || comboBox7.Text != @"英语" || textBox1.Text != string.Empty)
@@ -178,12 +178,12 @@ namespace VELNOLIA.Forms.Manage.Resume
                             ll.Add("WorkEndYear=" + workUC.comboBox4.Text);
                             ll.Add("WorkEndMonth=" + workUC.comboBox3.Text);
                             ll.Add("WorkUnit=" + workUC.textBox1.Text);
-                            if (workUC.kryptonButton2.Text != @"金融/银行/投资/证券")
+                            if (workUC.kryptonButton2.Text != @"点击选择从事的行业")
                             {
                                 ch_result = workUC.kryptonButton2.Text;
                                 string[] ch_carr = ch_result.Split('+');
                                 for (int i = 0; i < ch_carr.Length; i++)
-                                    arr1.Add(ch_carr[i]);
+                                    arr1.Add(ch_carr[i].Trim());
                                 for (int i = 0; i < arr1.Count; i++)
                                 {
                                     dt = resumeCS.Search("Select KeyName From Categories Where ParentID='" + arr1[i] + "' And CategoriesType=8", "CategoriesType=8 ORDER BY RowID", "", "");
@@ -200,10 +200,10 @@ namespace VELNOLIA.Forms.Manage.Resume
                             ll.Add("WorkCity=" + workUC.comboBox6.Text);
                             ll.Add("WorkEnterprise=" + workUC.comboBox7.Text);
                             ll.Add("WorkDept=" + workUC.textBox5.Text);
-                            if (workUC.kryptonButton3.Text != @"选择职业")
+                            if (workUC.kryptonButton3.Text != @"点击选择从事的职能")
                                 ll.Add("WorkPost=" + workUC.kryptonButton3.Text);
                             else
-                                if (workUC.textBox2.Text != @"输入职位")
+                                if (workUC.textBox2.Text != @"未找到合适职能可在此填写")
                                     ll.Add("WorkPost=" + workUC.textBox2.Text);
                                 else
                                     ll.Add("WorkPost=");
@@ -220,7 +220,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                             lan_str += "@";
                     }
                     ll.Add("WorkLanCom=" + lan_str);
-                    if (kryptonButton6.Text != @"新增与多门语言相关的专业技能/特长")
+                    if (kryptonButton6.Text != @"选择期望从事的行业")
                     {
                         ch_result = kryptonButton6.Text;
                         string[] ch_carr = ch_result.Split('+');
@@ -239,7 +239,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     else
                         ll.Add("WorkLanSkill=");
                     ch_str = null;
-                    if (kryptonButton7.Text != @"新增与计算机有关的专业技能/特长")
+                    if (kryptonButton7.Text != @"选择期望从事的职位")
                     {
                         ch_result = kryptonButton7.Text;
                         string[] ch_carr = ch_result.Split('+');
@@ -363,13 +363,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     lstAdd.Add("WorkEndYear=" + workUC.comboBox4.Text);
                                     lstAdd.Add("WorkEndMonth=" + workUC.comboBox3.Text);
                                     lstAdd.Add("WorkUnit=" + workUC.textBox1.Text);
-                                    if (workUC.kryptonButton2.Text != @"金融/银行/投资/证券")
+                                    if (workUC.kryptonButton2.Text != @"点击选择从事的行业")
                                     {
                                         List<string> arr2 = new List<string>();
                                         ch_result = workUC.kryptonButton2.Text;
                                         string[] ch_carr = ch_result.Split('+');
                                         for (int i = 0; i < ch_carr.Length; i++)
-                                            arr2.Add(ch_carr[i]);
+                                            arr2.Add(ch_carr[i].Trim());
                                         ch_str = null;
                                         for (int i = 0; i < arr2.Count; i++)
                                         {
@@ -387,9 +387,9 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     lstAdd.Add("WorkCity=" + workUC.comboBox6.Text);
                                     lstAdd.Add("WorkEnterprise=" + workUC.comboBox7.Text);
                                     lstAdd.Add("WorkDept=" + workUC.textBox5.Text);
-                                    if (workUC.kryptonButton3.Text != @"选择职业")
+                                    if (workUC.kryptonButton3.Text != @"点击选择从事的职能")
                                         lstAdd.Add("WorkPost=" + workUC.kryptonButton3.Text);
-                                    else if (workUC.textBox2.Text != @"输入职位")
+                                    else if (workUC.textBox2.Text != @"未找到合适职能可在此填写")
                                         lstAdd.Add("WorkPost=" + workUC.textBox2.Text);
                                     else
                                         lstAdd.Add("WorkPost=");

@@ -48,10 +48,11 @@ namespace VELNOLIA.Forms.Manage.Resume
             {//获取第一层
                 if (xn2.Name == "userId")
                 {//获取第一层结点的名称
-                    // The key is "userId:resumeId", for example "12:5". Every later section
+                    // The key is "<now>|userId:resumeId", for example "<now>|12:5", read like the
+                    // "<time>|resumeid:<id>" head of an AddResume reply. Every later section
                     // appends "|value" to it, so userId must come before the other children;
                     // otherwise the key starts with a bare bar.
-                    strSql = xn2.InnerText + ":" + ReaumeId1;
+                    strSql = DateTime.Now + "|" + xn2.InnerText + ":" + ReaumeId1;
                     continue; //继续执行
                 }
                 else if (xn2.Name == "result")

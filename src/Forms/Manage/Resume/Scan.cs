@@ -64,7 +64,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         {
             // Shapes the borderless window to the skin bitmap. The image must exist under
             // Resources\skins, or Load throws.
-            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + @"\Resources\skins\全局窗体背景_大.png"));
+            BitmapRegion.CreateControlRegion(this, new Bitmap(Application.StartupPath + "/Resources/skins/全局窗体背景_大.png"));
         }
 
         /// <summary>
@@ -86,7 +86,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         {
             // Each call loads the image from disk and creates a new Bitmap and Graphics. The file
             // must exist under Resources\new_window, or this throws.
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-关闭按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-关闭按钮.png");
             // The sprite is 118 px wide with frames 42 px apart. Drawing it at x = -84 shifts the
             // third frame into the 28 px bitmap, used here for the pressed state. Hover uses -42
             // and leave uses 0.
@@ -106,7 +106,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         /// <param name="e"></param>
         private void picClosebtn_MouseHover(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-关闭按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-关闭按钮.png");
             Rectangle rect = new Rectangle(-42, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -123,7 +123,7 @@ namespace VELNOLIA.Forms.Manage.Resume
         /// <param name="e"></param>
         private void picClosebtn_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-关闭按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-关闭按钮.png");
             Rectangle rect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(28, 28);
             Graphics g = Graphics.FromImage(bmp);
@@ -188,7 +188,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseHover(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-最小化按钮.png");
             Rectangle rect = new Rectangle(-42, 0, 118, 28);
             // The minimize bitmap is 30×30 while the box is 28×28; with SizeMode Normal the extra
             // pixels are clipped.
@@ -202,7 +202,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-最小化按钮.png");
             Rectangle rect = new Rectangle(-84, 0, 118, 28);
             Bitmap bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(bmp);
@@ -214,7 +214,7 @@ namespace VELNOLIA.Forms.Manage.Resume
 
         private void picMinbtn_MouseLeave(object sender, EventArgs e)
         {
-            Image img = Image.FromFile(Application.StartupPath + @"\Resources\new_window\窗口-最小化按钮.png");
+            Image img = Image.FromFile(Application.StartupPath + "/Resources/new_window/窗口-最小化按钮.png");
             Rectangle rect = new Rectangle(0, 0, 118, 28);
             Bitmap bmp = new Bitmap(30, 30);
             Graphics g = Graphics.FromImage(bmp);

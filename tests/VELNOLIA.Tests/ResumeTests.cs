@@ -1,0 +1,181 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using VELNOLIA.Forms.Entrance;
+using VELNOLIA.Forms.Manage.Resume;
+using VELNOLIA.ServiceJob;
+using VELNOLIA.UserControls.ManageUC.ResumeUC;
+using Xunit;
+
+namespace VELNOLIA.Tests
+{
+    public class ResumeTests
+    {
+        /// <summary>A fresh account logged in through the Login dialog, on the "人才" page.</summary>
+        static MyResumeUC LogInToResumes()
+        {
+            string name = "rs" + DateTime.Now.Ticks % 1000000000, a = new Cry().EnCrypto("a", "Q");
+            new JobService().CreateUser(new[] { name, new Cry().EnCrypto("pass123", "UserInfo"), name + "@example.com", "q1", a, "q2", a, "q3", a });
+            MainForm main = new MainForm();
+            main.Show();
+            Ui.OnDialog = f =>
+            {
+                if (f is Login)
+                {
+                    Ui.Get<Control>(f, "textBox1").Text = name;
+                    Ui.Get<Control>(f, "textBox2").Text = "pass123";
+                    Ui.Call(f, "picLogin_Click", f, EventArgs.Empty);
+                }
+                else if (!(f is MessageBoxExs)) f.Close();
+                return !(f is MessageBoxExs);
+            };
+            Ui.Call(main, "lblLogin_LinkClicked", main, null);
+            Ui.Until(() => Program.bolFlagMyResume);
+            main.picManage_Click(main, EventArgs.Empty);
+            return (MyResumeUC)MainForm.currentUC;
+        }
+
+        /// <summary>Answers the NewResume dialog with fill and then clicks its handlers in order (after the
+        /// answer returns), and the file dialog with file.</summary>
+        static void OnNewResume(Action<NewResume> fill, string file, params string[] clicks)
+        {
+            Ui.OnDialog = f =>
+            {
+                if (f is MessageBoxExs) return false;
+                if (f is NewResume)
+                {
+                    fill((NewResume)f);
+                    f.BeginInvoke((Action)(() => { foreach (string click in clicks) Ui.Call(f, click, f, EventArgs.Empty); }));
+                    return true;
+                }
+                Ui.AllControls(f).OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle != ComboBoxStyle.DropDownList).Text = file;
+                ((IButtonControl)f.AcceptButton).PerformClick();
+                return true;
+            };
+        }
+
+        /// <summary>The required fields, one education and one work entry.</summary>
+        static void FillResume(NewResume r)
+        {
+            r.txt_resumename.Text = "应届生简历";
+            r.txt_name.Text = "张三";
+            r.txt_cardnumber.Text = "110101199001011234";
+            r.txt_email.Text = "zhangsan@example.com";
+            r.txt_mobile.Text = "13800000000";
+            Ui.Call(r, "btnAddEdu_Click", r, EventArgs.Empty);
+            Ui.Call(r, "btnAddWork_Click", r, EventArgs.Empty);
+            r.panel_edu.Controls.OfType<EducationUC>().Single().textBox1.Text = "北京大学";
+            r.panel_work.Controls.OfType<WorkexperienceUC>().Single().textBox1.Text = "深圳云数科技有限公司";
+        }
+
+        static DataTable Local(string table)
+        {
+            return new DataBaseConnection().GetDataTable("select * from " + table);
+        }
+
+        [Fact]
+        public void Creating_a_resume_stores_it_on_the_server_and_locally_with_its_photo_education_and_work()
+        {
+            Ui.Run(() =>
+            {
+                MyResumeUC page = LogInToResumes();
+                string photo = Path.Combine(Path.GetTempPath(), "resume_photo.png");
+                using (var bmp = new System.Drawing.Bitmap(90, 110)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
+                OnNewResume(FillResume, photo, "btnUpLoad_Click", "kryptonButton9_Click");
+                page.linkLabel1_LinkClicked(page, null);
+
+                Assert.Contains("保存简历成功", Ui.Messages.Last());
+                Assert.Equal("应届生简历", new JobService().GetTopThree(Program.UserID, Program.UserName, Program.UserPwd));
+                DataRow um = Local("Resume_UserMessage").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "张三", "13800000000", "应届生简历" }, new[] { um["Name"], um["MobileCode"], um["Temp1"] });
+                Assert.EndsWith(".png", um["Temp2"].ToString());
+                Assert.False(File.Exists(Path.Combine(Ui.StartupPath, "userphoto", "resume_photo.png")));
+                Assert.Equal("北京大学", Local("Resume_Education").Rows.Cast<DataRow>().Single()["SchoolName"]);
+                Assert.Equal("深圳云数科技有限公司", Local("Resume_Work").Rows.Cast<DataRow>().Single()["CompanyName"]);
+                Assert.Equal("应届生简历", Ui.Find<ListView>(page, "lvResume").Items.Cast<ListViewItem>().Single().Text);
+            });
+        }
+
+        [Fact]
+        public void A_resume_without_the_name_is_refused_with_its_message()
+        {
+            Ui.Run(() =>
+            {
+                MyResumeUC page = LogInToResumes();
+                OnNewResume(r => { FillResume(r); r.txt_name.Text = ""; }, null, "kryptonButton9_Click", "picColsebtn_Click");
+                page.linkLabel1_LinkClicked(page, null);
+
+                Assert.Contains(AppAlert.Text_FAIL_LIST[9], Ui.Messages.Last());
+                Assert.Equal("NoResume", new JobService().GetTopThree(Program.UserID, Program.UserName, Program.UserPwd));
+                Assert.Equal(0, Local("Resume_UserMessage").Rows.Count);
+            });
+        }
+
+        [Fact]
+        public void Editing_a_resume_applies_the_changed_phone_and_an_unchanged_one_says_so()
+        {
+            Ui.Run(() =>
+            {
+                MyResumeUC page = LogInToResumes();
+                OnNewResume(FillResume, null, "kryptonButton9_Click");
+                page.linkLabel1_LinkClicked(page, null);
+                Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
+
+                OnNewResume(r => { }, null, "kryptonButton9_Click");
+                Ui.Call(page, "btnEdit_Click", page, EventArgs.Empty);
+                Assert.Contains("您并没有修改任何信息！", Ui.Messages.Last());
+
+                OnNewResume(r => r.txt_mobile.Text = "13900000000", null, "kryptonButton9_Click");
+                Ui.Call(page, "btnEdit_Click", page, EventArgs.Empty);
+                Assert.Contains("简历更改成功！", Ui.Messages.Last());
+                DataRow um = Local("Resume_UserMessage").Rows.Cast<DataRow>().Single();
+                Assert.Equal(new object[] { "张三", "13900000000", "应届生简历" }, new[] { um["Name"], um["MobileCode"], um["Temp1"] });
+                Assert.Equal("北京大学", Local("Resume_Education").Rows.Cast<DataRow>().Single()["SchoolName"]);
+            });
+        }
+
+        [Fact]
+        public void A_photo_over_200K_is_refused()
+        {
+            Ui.Run(() =>
+            {
+                MyResumeUC page = LogInToResumes();
+                string big = Path.Combine(Path.GetTempPath(), "big_photo.jpg");
+                File.WriteAllBytes(big, new byte[204801]);
+                NewResume dialog = null;
+                OnNewResume(r => dialog = r, big, "btnUpLoad_Click", "picColsebtn_Click");
+                page.linkLabel1_LinkClicked(page, null);
+
+                Assert.Contains("请上传大小为200K以内的求职照片！", Ui.Messages.Last());
+                Assert.True(string.IsNullOrEmpty(dialog.pictureBox1.ImageLocation));
+                Assert.False(File.Exists(Path.Combine(Ui.StartupPath, "userphoto", "big_photo.jpg")));
+            });
+        }
+
+        [Fact]
+        public void Previewing_a_resume_writes_its_page_with_the_name_and_school()
+        {
+            Ui.Run(() =>
+            {
+                MyResumeUC page = LogInToResumes();
+                OnNewResume(FillResume, null, "kryptonButton9_Click");
+                page.linkLabel1_LinkClicked(page, null);
+                string html = Path.Combine(Ui.StartupPath, "Resume", "DownResume", "应届生简历.htm");
+                File.Delete(html);
+
+                Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
+                Ui.Call(page, "btnScan_Click", page, EventArgs.Empty);
+                Scan scan = Application.OpenForms.OfType<Scan>().Single();
+                Ui.Until(() => !Ui.Get<Timer>(scan, "timer1").Enabled);
+
+                Assert.Contains("保存简历成功", Ui.Messages.Last());
+                Assert.False(Ui.Get<Control>(scan, "loadUC1").Visible);
+                string text = File.ReadAllText(html);
+                Assert.Contains("张三", text);
+                Assert.Contains("北京大学", text);
+            });
+        }
+    }
+}
