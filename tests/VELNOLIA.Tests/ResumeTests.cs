@@ -3,7 +3,6 @@ using System.Data;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
-using VELNOLIA.Forms.Entrance;
 using VELNOLIA.Forms.Manage.Resume;
 using VELNOLIA.ServiceJob;
 using VELNOLIA.UserControls.ManageUC.ResumeUC;
@@ -13,28 +12,18 @@ namespace VELNOLIA.Tests
 {
     public class ResumeTests
     {
-        /// <summary>A fresh account logged in through the Login dialog, on the "人才" page.</summary>
-        static MyResumeUC LogInToResumes()
+        /// <summary>Runs body in the program's main window on the "人才" page of a fresh account logged in
+        /// through the Login dialog.</summary>
+        static void OnResumePage(Action<MyResumeUC> body)
         {
-            string name = "rs" + DateTime.Now.Ticks % 1000000000, a = new Cry().EnCrypto("a", "Q");
-            new JobService().CreateUser(new[] { name, new Cry().EnCrypto("pass123", "UserInfo"), name + "@example.com", "q1", a, "q2", a, "q3", a });
-            MainForm main = new MainForm();
-            main.Show();
-            Ui.OnDialog = f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
-                if (f is Login)
-                {
-                    Ui.Get<Control>(f, "textBox1").Text = name;
-                    Ui.Get<Control>(f, "textBox2").Text = "pass123";
-                    Ui.Call(f, "picLogin_Click", f, EventArgs.Empty);
-                }
-                else if (!(f is MessageBoxExs)) f.Close();
-                return !(f is MessageBoxExs);
-            };
-            Ui.Call(main, "lblLogin_LinkClicked", main, null);
-            Ui.Until(() => Program.bolFlagMyResume);
-            main.picManage_Click(main, EventArgs.Empty);
-            return (MyResumeUC)MainForm.currentUC;
+                string name = "rs" + DateTime.Now.Ticks % 1000000000, a = new Cry().EnCrypto("a", "Q");
+                new JobService().CreateUser(new[] { name, new Cry().EnCrypto("pass123", "UserInfo"), name + "@example.com", "q1", a, "q2", a, "q3", a });
+                Ui.LogIn(f, name, "pass123");
+                f.picManage_Click(f, EventArgs.Empty);
+                body((MyResumeUC)MainForm.currentUC);
+            }));
         }
 
         /// <summary>Answers the NewResume dialog with fill and then clicks its handlers in order (after the
@@ -78,9 +67,8 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Creating_a_resume_stores_it_on_the_server_and_locally_with_its_photo_education_and_work()
         {
-            Ui.Run(() =>
+            OnResumePage(page =>
             {
-                MyResumeUC page = LogInToResumes();
                 string photo = Path.Combine(Path.GetTempPath(), "resume_photo.png");
                 using (var bmp = new System.Drawing.Bitmap(90, 110)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
                 OnNewResume(FillResume, photo, "btnUpLoad_Click", "kryptonButton9_Click");
@@ -101,9 +89,8 @@ namespace VELNOLIA.Tests
         [Fact]
         public void A_resume_without_the_name_is_refused_with_its_message()
         {
-            Ui.Run(() =>
+            OnResumePage(page =>
             {
-                MyResumeUC page = LogInToResumes();
                 OnNewResume(r => { FillResume(r); r.txt_name.Text = ""; }, null, "kryptonButton9_Click", "picColsebtn_Click");
                 page.linkLabel1_LinkClicked(page, null);
 
@@ -116,9 +103,8 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Editing_a_resume_applies_the_changed_phone_and_an_unchanged_one_says_so()
         {
-            Ui.Run(() =>
+            OnResumePage(page =>
             {
-                MyResumeUC page = LogInToResumes();
                 OnNewResume(FillResume, null, "kryptonButton9_Click");
                 page.linkLabel1_LinkClicked(page, null);
                 Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
@@ -139,9 +125,8 @@ namespace VELNOLIA.Tests
         [Fact]
         public void A_photo_over_200K_is_refused()
         {
-            Ui.Run(() =>
+            OnResumePage(page =>
             {
-                MyResumeUC page = LogInToResumes();
                 string big = Path.Combine(Path.GetTempPath(), "big_photo.jpg");
                 File.WriteAllBytes(big, new byte[204801]);
                 NewResume dialog = null;
@@ -157,9 +142,8 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Previewing_a_resume_writes_its_page_with_the_name_and_school()
         {
-            Ui.Run(() =>
+            OnResumePage(page =>
             {
-                MyResumeUC page = LogInToResumes();
                 OnNewResume(FillResume, null, "kryptonButton9_Click");
                 page.linkLabel1_LinkClicked(page, null);
                 string html = Path.Combine(Ui.StartupPath, "Resume", "DownResume", "应届生简历.htm");
