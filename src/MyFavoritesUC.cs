@@ -1,12 +1,93 @@
+using System;
+using System.Data.OleDb;
 using System.Windows.Forms;
 
 namespace VELNOLIA
 {
     /// <summary>
-    /// 职位收藏
+    /// 职位收藏：本地 My_Favorites 中当前用户的收藏（登录时的收藏对比和“加入收藏”写入）
     /// </summary>
-    // Completed by the issue on followed postings and favourites.
     public class MyFavoritesUC : UserControl
     {
+        private ListView lvwFavorites;
+        private ColumnHeader colJobName;
+        private ColumnHeader colCompanyName;
+        private ColumnHeader colCity;
+        private ColumnHeader colUpdateDate;
+
+        public MyFavoritesUC()
+        {
+            InitializeComponent();
+            OleDbConnection con = new GetConnection().OledCon();
+            try
+            {
+                con.Open();
+                OleDbCommand cmd = new OleDbCommand("select [POSITION_NAME],[COMPANY_NAME],[PROVINCE_NAME],[UPDATE_DATE] from [My_Favorites] where [USERID]=?", con);
+                cmd.Parameters.AddWithValue("?", Program.UserID);
+                OleDbDataReader dr = cmd.ExecuteReader();
+                while (dr.Read())
+                {
+                    ListViewItem item = new ListViewItem(dr[0].ToString());
+                    item.SubItems.Add(dr[1].ToString());
+                    item.SubItems.Add(dr[2].ToString());
+                    item.SubItems.Add(dr[3].ToString());
+                    lvwFavorites.Items.Add(item);
+                }
+                dr.Close();
+            }
+            catch (Exception) { }
+            finally { con.Close(); }
+        }
+
+        private void InitializeComponent()
+        {
+            this.lvwFavorites = new System.Windows.Forms.ListView();
+            this.colJobName = new System.Windows.Forms.ColumnHeader();
+            this.colCompanyName = new System.Windows.Forms.ColumnHeader();
+            this.colCity = new System.Windows.Forms.ColumnHeader();
+            this.colUpdateDate = new System.Windows.Forms.ColumnHeader();
+            this.SuspendLayout();
+            // 
+            // lvwFavorites
+            // 
+            this.lvwFavorites.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
+            this.colJobName,
+            this.colCompanyName,
+            this.colCity,
+            this.colUpdateDate});
+            this.lvwFavorites.Dock = System.Windows.Forms.DockStyle.Fill;
+            this.lvwFavorites.FullRowSelect = true;
+            this.lvwFavorites.MultiSelect = false;
+            this.lvwFavorites.Name = "lvwFavorites";
+            this.lvwFavorites.TabIndex = 0;
+            this.lvwFavorites.View = System.Windows.Forms.View.Details;
+            // 
+            // colJobName
+            // 
+            this.colJobName.Text = "职位名称";
+            this.colJobName.Width = 180;
+            // 
+            // colCompanyName
+            // 
+            this.colCompanyName.Text = "公司名称";
+            this.colCompanyName.Width = 220;
+            // 
+            // colCity
+            // 
+            this.colCity.Text = "地区";
+            this.colCity.Width = 100;
+            // 
+            // colUpdateDate
+            // 
+            this.colUpdateDate.Text = "更新日期";
+            this.colUpdateDate.Width = 100;
+            // 
+            // MyFavoritesUC
+            // 
+            this.Controls.Add(this.lvwFavorites);
+            this.Name = "MyFavoritesUC";
+            this.Size = new System.Drawing.Size(696, 431);
+            this.ResumeLayout(false);
+        }
     }
 }

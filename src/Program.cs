@@ -173,7 +173,7 @@ namespace VELNOLIA
 
                 DataColumn dcEntryID = new DataColumn();
                 dcEntryID.DataType = System.Type.GetType("System.Int32");
-                dcEntryID.ColumnName = "EntryID";
+                dcEntryID.ColumnName = "Jobid";
                 dtblMyjobAttention.Columns.Add(dcEntryID);
 
                 DataColumn dcCompanyID = new DataColumn();
@@ -275,6 +275,11 @@ namespace VELNOLIA
                 dcCompanyAddress.DataType = System.Type.GetType("System.String");
                 dcCompanyAddress.ColumnName = "CompanyAddress";
                 dtblMyjobAttention.Columns.Add(dcCompanyAddress);
+
+                DataColumn dcRemark = new DataColumn();
+                dcRemark.DataType = System.Type.GetType("System.String");
+                dcRemark.ColumnName = "remarkcontent";
+                dtblMyjobAttention.Columns.Add(dcRemark);
 
                 //临时存放职位查询条件的参数
                 dtblSearchhistoryConditions = new DataTable();

@@ -460,5 +460,15 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
                 this.bd(this, new ProvinceCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/CreateJobHistory", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string CreateJobHistory([System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] JobHistory, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd) {
+            object[] results = this.Invoke("CreateJobHistory", new object[] {
+                        JobHistory,
+                        username,
+                        pwd});
+            return ((string)(results[0]));
+        }
     }
 }

@@ -89,6 +89,7 @@ namespace JobServer
             { "AddUserSeach", AddUserSeach }, { "UpdateUserSeach", UpdateUserSeach }, { "UserSeachContrast", UserSeachContrast },
             { "GetHotSeach", GetHotSeach }, { "GetHotJobs", GetHotJobs },
             { "AddFavorites", AddFavorites }, { "JobFavoritesContrast", JobFavoritesContrast }, { "JobHistoryContrast", JobHistoryContrast },
+            { "CreateJobHistory", CreateJobHistory },
             { "AddResume", AddResume }, { "UpdateResume", UpdateResume }, { "ResumeContrast", ResumeContrast },
             { "UploadPicture", UploadPicture }, { "DownLoadFile", DownLoadFile }, { "InterviewContrast", InterviewContrast },
             { "CityCivilContrast", r => CivilContrast(r, "city", "CityName") },
@@ -456,6 +457,19 @@ namespace JobServer
                 Favourites.Add(fav);
             }
             return fav.Id + "," + Favourites.Where(x => x.UserId == a.Id).Max(x => x.Id) + "," + f[12];
+        }
+
+        /// <summary>A résumé sent to a posting (ApplyforPosition): UserID, résumé id, posting id, then the posting's
+        /// title, company, date, wage, remark and "created by" as the client shows them. The posting joins the
+        /// caller's job history (JobHistoryContrast); answers the posting id.</summary>
+        static object CreateJobHistory(Req r)
+        {
+            Account a = Need(r);
+            string[] h = r.A("JobHistory", 0);
+            int id;
+            if (h == null || h.Length < 3 || !int.TryParse(h[2], out id) || Posting(id) == null) throw new Fault("没有这个职位");
+            if (!History.Any(x => x[0] == a.Id && x[1] == id)) History.Add(new[] { a.Id, id });
+            return id.ToString();
         }
 
         /// <summary>ROOT/rs:data with a row per position the client lacks and flag listing the held ones that are gone.</summary>

@@ -31,8 +31,8 @@ namespace VELNOLIA.Tests
                 typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
                 Assert.True(seen, "main window never showed the home page");
                 Assert.True(homePage && tabsDrawn && loginLinks);
-                Assert.Equal(21, Program.dtblMyjobAttention.Columns.Count);
-                Assert.Equal(typeof(int), Program.dtblMyjobAttention.Columns["EntryID"].DataType);
+                Assert.Equal(22, Program.dtblMyjobAttention.Columns.Count);
+                Assert.Equal(typeof(int), Program.dtblMyjobAttention.Columns["Jobid"].DataType);
                 Assert.Equal(new[] { "SearchName", "SearchConditions" }, Program.dtblSearchhistoryConditions.Columns.Cast<System.Data.DataColumn>().Select(c => c.ColumnName));
             });
         }

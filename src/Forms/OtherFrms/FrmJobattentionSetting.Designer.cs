@@ -177,7 +177,7 @@ namespace VELNOLIA.Forms.OtherFrms
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnCansel.TabIndex = 147;
-            this.btnCansel.Values.Text = "";
+            this.btnCansel.Values.Text = "取消";
             this.btnCansel.Click += new System.EventHandler(this.btnCansel_Click);
             // 
             // btnSubmit
@@ -199,7 +199,7 @@ namespace VELNOLIA.Forms.OtherFrms
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
             | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnSubmit.TabIndex = 146;
-            this.btnSubmit.Values.Text = "";
+            this.btnSubmit.Values.Text = "确定";
             this.btnSubmit.Click += new System.EventHandler(this.btnSubmit_Click);
             // 
             // picLine2
@@ -247,7 +247,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem9.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem9.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem9.TabIndex = 8;
-            this.chkitem9.Values.Text = "";
+            this.chkitem9.Values.Text = "NumberNeeded";
             // 
             // chkitem8
             // 
@@ -259,7 +259,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem8.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem8.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem8.TabIndex = 7;
-            this.chkitem8.Values.Text = "";
+            this.chkitem8.Values.Text = "WorkingExperience";
             // 
             // chkitem7
             // 
@@ -271,7 +271,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem7.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem7.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem7.TabIndex = 6;
-            this.chkitem7.Values.Text = "";
+            this.chkitem7.Values.Text = "Education";
             // 
             // chkitem6
             // 
@@ -283,7 +283,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem6.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem6.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem6.TabIndex = 5;
-            this.chkitem6.Values.Text = "";
+            this.chkitem6.Values.Text = "MinAge";
             // 
             // chkitem5
             // 
@@ -295,7 +295,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem5.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem5.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem5.TabIndex = 4;
-            this.chkitem5.Values.Text = "";
+            this.chkitem5.Values.Text = "Gender";
             // 
             // chkitem4
             // 
@@ -307,7 +307,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem4.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem4.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem4.TabIndex = 3;
-            this.chkitem4.Values.Text = "";
+            this.chkitem4.Values.Text = "SalaryComment";
             // 
             // chkitem3
             // 
@@ -319,7 +319,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem3.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem3.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem3.TabIndex = 2;
-            this.chkitem3.Values.Text = "";
+            this.chkitem3.Values.Text = "DateOfRelease";
             // 
             // chkitem2
             // 
@@ -331,7 +331,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem2.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem2.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem2.TabIndex = 1;
-            this.chkitem2.Values.Text = "";
+            this.chkitem2.Values.Text = "CompanyName";
             // 
             // chkitem1
             // 
@@ -343,7 +343,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.chkitem1.StateNormal.ShortText.Color2 = System.Drawing.Color.White;
             this.chkitem1.StateNormal.ShortText.Font = new System.Drawing.Font("", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.chkitem1.TabIndex = 0;
-            this.chkitem1.Values.Text = "";
+            this.chkitem1.Values.Text = "Title";
             this.chkitem1.Click += new System.EventHandler(this.chkitem1_Click);
             // 
             // lblMsg1
@@ -356,7 +356,7 @@ namespace VELNOLIA.Forms.OtherFrms
             this.lblMsg1.StateNormal.ShortText.Color1 = System.Drawing.Color.DimGray;
             this.lblMsg1.StateNormal.ShortText.Font = new System.Drawing.Font("", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(134)));
             this.lblMsg1.TabIndex = 132;
-            this.lblMsg1.Values.Text = "";
+            this.lblMsg1.Values.Text = "显示设置";
             // 
             // picLine1
             // 

@@ -157,7 +157,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.lblJobSearchTitle.StateNormal.ShortText.Font = new System.Drawing.Font("", 14F);
             this.lblJobSearchTitle.StateNormal.ShortText.Hint = ComponentFactory.Krypton.Toolkit.PaletteTextHint.AntiAlias;
             this.lblJobSearchTitle.TabIndex = 174;
-            this.lblJobSearchTitle.Values.Text = "";
+            this.lblJobSearchTitle.Values.Text = "当前关注的职位";
             // 
             // btnExportRecord
             // 
@@ -183,7 +183,7 @@ namespace VELNOLIA.UserControls.SearchUC
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnExportRecord.TabIndex = 186;
-            this.btnExportRecord.Values.Text = "";
+            this.btnExportRecord.Values.Text = "导出";
             this.btnExportRecord.Click += new System.EventHandler(this.btnExportRecord_Click);
             // 
             // btnAddtoCollection
@@ -210,7 +210,7 @@ namespace VELNOLIA.UserControls.SearchUC
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnAddtoCollection.TabIndex = 185;
-            this.btnAddtoCollection.Values.Text = "";
+            this.btnAddtoCollection.Values.Text = "加入收藏";
             this.btnAddtoCollection.Click += new System.EventHandler(this.btnAddtoCollection_Click);
             // 
             // btnSendResume
@@ -237,7 +237,7 @@ namespace VELNOLIA.UserControls.SearchUC
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnSendResume.TabIndex = 184;
-            this.btnSendResume.Values.Text = "";
+            this.btnSendResume.Values.Text = "投递简历";
             this.btnSendResume.Click += new System.EventHandler(this.btnSendResume_Click);
             // 
             // chkSelectAllItems
@@ -247,7 +247,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.chkSelectAllItems.PaletteMode = ComponentFactory.Krypton.Toolkit.PaletteMode.Office2007Silver;
             this.chkSelectAllItems.Size = new System.Drawing.Size(51, 20);
             this.chkSelectAllItems.TabIndex = 183;
-            this.chkSelectAllItems.Values.Text = "";
+            this.chkSelectAllItems.Values.Text = "全选";
             this.chkSelectAllItems.Click += new System.EventHandler(this.chkSelectAllItems_Click);
             // 
             // pnlBodypart
@@ -631,7 +631,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.lblMsg.Name = "lblMsg";
             this.lblMsg.Size = new System.Drawing.Size(20, 68);
             this.lblMsg.TabIndex = 1;
-            this.lblMsg.Text = "";
+            this.lblMsg.Text = "显示设置";
             this.lblMsg.MouseLeave += new System.EventHandler(this.lblMsg_MouseLeave);
             this.lblMsg.MouseMove += new System.Windows.Forms.MouseEventHandler(this.lblMsg_MouseMove);
             this.lblMsg.Click += new System.EventHandler(this.lblMsg_Click);
@@ -670,7 +670,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.lblHide.Name = "lblHide";
             this.lblHide.Size = new System.Drawing.Size(38, 16);
             this.lblHide.TabIndex = 26;
-            this.lblHide.Text = "";
+            this.lblHide.Text = "隐藏";
             this.lblHide.Click += new System.EventHandler(this.lblHide_Click);
             // 
             // lblAtt9
@@ -784,7 +784,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.llblSettingItems.Size = new System.Drawing.Size(55, 12);
             this.llblSettingItems.TabIndex = 15;
             this.llblSettingItems.TabStop = true;
-            this.llblSettingItems.Text = "";
+            this.llblSettingItems.Text = "更多设置";
             this.llblSettingItems.LinkClicked += new System.Windows.Forms.LinkLabelLinkClickedEventHandler(this.llblSettingItems_LinkClicked);
             // 
             // picHline2
@@ -805,7 +805,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.lblAttentionTitle.Name = "lblAttentionTitle";
             this.lblAttentionTitle.Size = new System.Drawing.Size(65, 20);
             this.lblAttentionTitle.TabIndex = 0;
-            this.lblAttentionTitle.Text = "";
+            this.lblAttentionTitle.Text = "当前显示的列";
             // 
             // btnDelete
             // 
@@ -831,7 +831,7 @@ namespace VELNOLIA.UserControls.SearchUC
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Left)
                         | ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.Right)));
             this.btnDelete.TabIndex = 189;
-            this.btnDelete.Values.Text = "";
+            this.btnDelete.Values.Text = "删除";
             this.btnDelete.Click += new System.EventHandler(this.btnDelete_Click);
             // 
             // MyJobAttentionUC
