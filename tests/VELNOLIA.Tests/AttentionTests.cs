@@ -2,8 +2,6 @@ using System;
 using System.Data;
 using System.IO;
 using System.Linq;
-using System.Reflection;
-using System.Runtime.ExceptionServices;
 using System.Windows.Forms;
 using Mono.Data.Sqlite;
 using VELNOLIA.Forms.OtherFrms;
@@ -20,7 +18,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Followed_list_shows_the_rows_ticks_all_and_keeps_a_remark()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 Assert.Equal(new[] { "Title", "CompanyName" }, new[] { Ui.Get<Label>(uc, "lbl1").Text, Ui.Get<Label>(uc, "lbl2").Text });
@@ -46,7 +44,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Column_setting_changes_the_columns_and_keeps_the_row_ids()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 Ui.OnDialog = d =>
@@ -69,7 +67,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Add_to_favourites_refuses_nothing_ticked_then_stores_it_locally_and_on_the_server()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 Click(uc, "btnAddtoCollection");
@@ -89,7 +87,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Send_resume_sends_the_chosen_resume_to_the_ticked_posting()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 new ResumeCS().AddResume_UserMessage(new enResume_UserMessage { ID = 77, UserID = int.Parse(Program.UserID), Name = "王小明" });
@@ -115,7 +113,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Export_writes_the_header_and_the_ticked_rows_to_the_workbook()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 string target = Path.Combine(Ui.StartupPath, "export-" + Guid.NewGuid().ToString("N") + ".xls");
@@ -138,7 +136,7 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Delete_removes_the_ticked_row_after_confirmation()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
                 uc.lstAttentioninfos[0].chkSelectitem.Checked = true;
@@ -153,11 +151,14 @@ namespace VELNOLIA.Tests
         [Fact]
         public void Favourites_page_lists_the_favourites_synced_at_login()
         {
-            Ui.Run(() => InMainWindow(f =>
+            Ui.Run(() => Ui.InMainWindow(f =>
             {
                 string[] account = LogIn(f);
                 new JobService().AddFavorites(new[] { Program.UserID, "网页设计师", "广州星河网络传媒有限公司", "", "", "502", "", "", "", "", "1", "1", "3" }, Program.UserName, Program.UserPwd);
-                LogIn(f, account[0], account[1], "lblReLogin_LinkClicked");
+                // "重新登录": logging out and in again compares the favourites anew.
+                Ui.AnswerLogin(account[0], account[1]);
+                Ui.Call(f, "lblReLogin_LinkClicked", f, null);
+                Ui.OnDialog = null;
                 Ui.Until(() => Program.bolFlagMyCollection);
                 f.picCollection_Click(f, EventArgs.Empty);
                 ListView list = Ui.Find<ListView>(MainForm.currentUC, "lvwFavorites");
@@ -222,29 +223,6 @@ namespace VELNOLIA.Tests
             Ui.AllControls(dialog).OfType<Button>().First(b => b.Text.Contains("Save") || b.Text.Contains("保存")).PerformClick();
         }
 
-        /// <summary>Starts the program and runs the body once the main window shows the home page.</summary>
-        static void InMainWindow(Action<MainForm> body)
-        {
-            ExceptionDispatchInfo error = null;
-            bool ran = false;
-            var t = new Timer { Interval = 100 };
-            t.Tick += (s, e) =>
-            {
-                MainForm f = Application.OpenForms.OfType<MainForm>().FirstOrDefault();
-                if (f == null || !f.Visible || !(MainForm.currentUC is PositionSearchUC)) return;
-                t.Stop();
-                ran = true;
-                try { body(f); }
-                catch (Exception ex) { error = ExceptionDispatchInfo.Capture(ex); }
-                f.Close();
-            };
-            t.Start();
-            typeof(Program).GetMethod("Main", BindingFlags.Static | BindingFlags.NonPublic).Invoke(null, null);
-            t.Dispose();
-            if (error != null) error.Throw();
-            Assert.True(ran, "main window never showed the home page");
-        }
-
         /// <summary>Makes a new account on the stand-in server and logs it in; returns its name and password.</summary>
         static string[] LogIn(MainForm f)
         {
@@ -252,25 +230,9 @@ namespace VELNOLIA.Tests
             Cry cry = new Cry();
             new JobService().CreateUser(new[] { name, cry.EnCrypto(pwd, "UserInfo"), name + "@example.com",
                 "q1", cry.EnCrypto("a1", "Q"), "q2", cry.EnCrypto("a2", "Q"), "q3", cry.EnCrypto("a3", "Q") });
-            LogIn(f, name, pwd, "lblLogin_LinkClicked");
-            return new[] { name, pwd };
-        }
-
-        /// <summary>Logs in through a link of the main window's account bar ("登陆", or "重新登录" after its
-        /// confirmation) and the Login dialog.</summary>
-        static void LogIn(MainForm f, string name, string pwd, string link)
-        {
-            Ui.OnDialog = d =>
-            {
-                if (!(d is VELNOLIA.Forms.Entrance.Login)) return false;
-                Ui.Find<TextBox>(d, "textBox1").Text = name;
-                Ui.Find<TextBox>(d, "textBox2").Text = pwd;
-                Ui.Call(d, "picLogin_Click", d, EventArgs.Empty);
-                return true;
-            };
-            Ui.Call(f, link, f, null);
-            Ui.OnDialog = null;
+            Ui.LogIn(f, name, pwd);
             Assert.Equal(1, MainForm.intFlag);
+            return new[] { name, pwd };
         }
     }
 }
