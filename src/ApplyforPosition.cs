@@ -156,11 +156,11 @@ namespace VELNOLIA
             try
             {
                 con.Open();
-                OleDbCommand cmd = new OleDbCommand("select [ID],[Name] from [Resume_UserMessage] where [UserID]=?", con);
+                OleDbCommand cmd = new OleDbCommand("select [ID],[Temp1] from [Resume_UserMessage] where [UserID]=?", con);
                 cmd.Parameters.AddWithValue("?", Program.UserID);
                 DataTable dt = new DataTable();
                 new OleDbDataAdapter(cmd).Fill(dt);
-                cboResume.DisplayMember = "Name";
+                cboResume.DisplayMember = "Temp1";//简历名称
                 cboResume.ValueMember = "ID";
                 cboResume.DataSource = dt;
             }

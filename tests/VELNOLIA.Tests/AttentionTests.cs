@@ -90,7 +90,7 @@ namespace VELNOLIA.Tests
             Ui.Run(() => Ui.InMainWindow(f =>
             {
                 MyJobAttentionUC uc = FollowTwoAndOpen(f);
-                new ResumeCS().AddResume_UserMessage(new enResume_UserMessage { ID = 77, UserID = int.Parse(Program.UserID), Name = "王小明" });
+                new ResumeCS().AddResume_UserMessage(new enResume_UserMessage { ID = 77, UserID = int.Parse(Program.UserID), Name = "王小明", Temp1 = "软件开发简历" });
                 uc.lstAttentioninfos[1].chkSelectitem.Checked = true;
                 string resume = null;
                 Ui.OnDialog = d =>
@@ -102,7 +102,7 @@ namespace VELNOLIA.Tests
                     return true;
                 };
                 Click(uc, "btnSendResume");
-                Assert.Equal("王小明", resume);
+                Assert.Equal("软件开发简历", resume);
                 Assert.StartsWith("简历已投递到1个职位！", Last());
                 string history = new JobService().JobHistoryContrast(new string[0], Program.UserID, Program.UserName, Program.UserPwd);
                 Assert.Contains("<POSITION_NO>4</POSITION_NO>", history);
