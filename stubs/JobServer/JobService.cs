@@ -65,7 +65,7 @@ namespace JobServer
     {
         public static readonly object Void = new object();
         const string PwdKey = "CRYPTO_KEY_PLACEHOLDER", Verified = "已验证";
-        static readonly string[] EduNames = { "初中及以下", "高中", "中专", "大专", "本科", "硕士", "博士", "MBA/EMBA" };
+        static readonly string[] EduNames = { "初中及以下", "高中", "职高", "中技", "中专", "大专", "本科", "硕士" };
 
         static readonly List<Account> Accounts = new List<Account>();
         static readonly List<XElement> Postings = new List<XElement>(), Sessions = new List<XElement>(), Civil = new List<XElement>();
@@ -85,7 +85,7 @@ namespace JobServer
             { "GetID", GetID }, { "GetState", GetState }, { "Heartbeat", Heartbeat }, { "GetTopThree", GetTopThree },
             { "UpdatePwd", UpdatePwd }, { "UpdateQuestion", UpdateQuestion }, { "CheckUpgrade", r => true },
             { "AutoUpgrade", r => null }, { "UpLoadError", UpLoadError },
-            { "SeachJobInfoFirst", SeachJobInfoFirst }, { "SeachJobInfo", SeachJobInfo },
+            { "SeachJobInfoFirst", SeachJobInfoFirst }, { "SeachJobInfo", SeachJobInfo }, { "JobInfoDetails", JobInfoDetails },
             { "AddUserSeach", AddUserSeach }, { "UpdateUserSeach", UpdateUserSeach }, { "UserSeachContrast", UserSeachContrast },
             { "GetHotSeach", GetHotSeach }, { "GetHotJobs", GetHotJobs },
             { "AddFavorites", AddFavorites }, { "JobFavoritesContrast", JobFavoritesContrast }, { "JobHistoryContrast", JobHistoryContrast },
@@ -327,15 +327,16 @@ namespace JobServer
 
         #region job search
 
-        /// <summary>The postings matching a search; the parameter positions are those of SeachJobInfoFirst
-        /// (first) or SeachJobInfo.</summary>
-        static List<XElement> Match(Req r, bool first)
+        /// <summary>The postings matching a search, in the order its first phase lists them: by job type (the groups
+        /// in the order their first posting comes), each group by publication and id. The parameter positions are
+        /// those of SeachJobInfoFirst (first) or SeachJobInfo, which carries no publication time: days gives it.</summary>
+        static List<XElement> Match(Req r, bool first, int days)
         {
             int o = first ? 1 : 0;
             string city = r.S("city", 0), companyType = r.S("companyIndustry", 6 + o), workType = r.S("workType", 8 + o);
             string key = r.S("Jobkeyword", 9 + o), within = r.S("Comkeyword", 10 + o), drop = r.S("delkeyword", 11 + o);
             HashSet<string> types = Csv(r.S("JobType", 1)), industries = Csv(r.S("Industry", 2));
-            int days = first ? r.I("publishtime", 3, 100) : 100, years = r.I("workyear", 3 + o, -1);
+            int years = r.I("workyear", 3 + o, -1);
             int low = r.I("beginSalary", 4 + o, -1), high = r.I("endSalary", 5 + o, -1), edu = r.I("education", 7 + o, -1);
             Func<XElement, string, bool> has = (p, k) => A(p, "title").Contains(k) || A(p, "company").Contains(k);
             return Postings.Where(p =>
@@ -347,7 +348,7 @@ namespace JobServer
                     && (string.IsNullOrEmpty(workType) || A(p, "workType") == workType)
                     && (string.IsNullOrEmpty(key) || has(p, key)) && (string.IsNullOrEmpty(within) || has(p, within))
                     && (string.IsNullOrEmpty(drop) || !has(p, drop)))
-                .OrderBy(p => N(p, "days")).ThenBy(p => N(p, "id")).ToList();
+                .OrderBy(p => N(p, "days")).ThenBy(p => N(p, "id")).GroupBy(p => A(p, "typeName")).SelectMany(g => g).ToList();
         }
 
         static HashSet<string> Csv(string s)
@@ -365,24 +366,87 @@ namespace JobServer
             return min <= high && max >= low;
         }
 
-        /// <summary>"N!/!#&lt;INFOSTATIC&gt;&lt;INFO&gt;job type$count&lt;/INFO&gt;…": the match count and its groups by job type.</summary>
-        static object SeachJobInfoFirst(Req r)
+        /// <summary>Which reply shape a search request gets, by the refine keywords it carries (the results window
+        /// reads an exclusion with its .3 methods, a search within results with its .2 methods, any other search with
+        /// those of FrmSearchList.cs, and sends the keywords it holds with every later page or refinement):
+        /// 'C' with an exclusion keyword, else 'B' with a keyword within results, else 'A'.</summary>
+        static char Shape(Req r, int o)
         {
-            List<XElement> found = Match(r, true);
-            return found.Count + "!/!#" + X(new XElement("INFOSTATIC", found.GroupBy(p => A(p, "typeName"))
-                .Select(g => new XElement("INFO", g.Key + "$" + g.Count()))));
+            if (!string.IsNullOrEmpty(r.S("delkeyword", 11 + o))) return 'C';
+            return string.IsNullOrEmpty(r.S("Comkeyword", 10 + o)) ? 'A' : 'B';
         }
 
-        /// <summary>The postings of the groups in tablelist ("job type|count|…"; all when empty) as BUSNI_JOBREC/RECORD rows.</summary>
+        /// <summary>The match count and its groups by job type, each group named "job type$days" (the publication
+        /// time, which the second phase does not carry) with its count: A "N!/!#&lt;INFOSTATIC&gt;&lt;INFO&gt;group$n&lt;/INFO&gt;…",
+        /// B "N&lt;?xml…?&gt;&lt;vacancys&gt;&lt;vac_Real_Jobtype_Keywords&gt;group-n…", C "N|&lt;Data&gt;&lt;text&gt;group-n&lt;/text&gt;…".</summary>
+        static object SeachJobInfoFirst(Req r)
+        {
+            int days = r.I("publishtime", 3, 100);
+            List<XElement> found = Match(r, true, days);
+            var groups = found.GroupBy(p => A(p, "typeName") + "$" + days).Select(g => new { g.Key, N = g.Count() }).ToList();
+            switch (Shape(r, 1))
+            {
+                case 'B':
+                    return found.Count + "<?xml version=\"1.0\"?>" + X(new XElement("vacancys", found.Count == 0
+                        ? new object[] { new XElement("vacancy"), new XElement("allvacancys") }
+                        : groups.Select(g => new XElement("vac_Real_Jobtype_Keywords", g.Key + "-" + g.N)).ToArray()));
+                case 'C':
+                    return found.Count + "|" + X(new XElement("Data", found.Count == 0
+                        ? new object[] { new XElement("c") } : groups.Select(g => new XElement("text", g.Key + "-" + g.N)).ToArray()));
+                default:
+                    return found.Count + "!/!#" + X(new XElement("INFOSTATIC", groups.Select(g => new XElement("INFO", g.Key + "$" + g.N))));
+            }
+        }
+
+        /// <summary>One page of a search. Each tablelist entry "group|count|total" stands for the records total-count+1
+        /// … total of the first phase's order (its group names end in "$days"). A: BUSNI_JOBREC/RECORD rows,
+        /// B: vacancys with every match in allvacancys and the page in vacancy, C: Data/c rows.</summary>
         static object SeachJobInfo(Req r)
         {
-            HashSet<string> groups = new HashSet<string>((r.A("tablelist", 12) ?? new string[0]).Select(t => t.Split('|')[0]));
-            return X(new XElement("BUSNI_JOBREC", new XElement("RECORD", Match(r, false)
-                .Where(p => groups.Count == 0 || groups.Contains(A(p, "typeName")))
-                .Select(p => Row("row", "JOB_ID", A(p, "id"), "COMP_ID", A(p, "companyId"), "COMP_NAME", A(p, "company"),
-                    "JOB_NAME", A(p, "title"), "SALARY", Salary(p), "WORK_CITY", A(p, "city"), "REPORT_DATE", Day(Date(p)),
-                    "COMP_TYPE", A(p, "companyType"), "EDU", EduNames[N(p, "edu")], "STATE", A(p, "state"))))));
+            List<int> positions = new List<int>();
+            int days = 100;
+            foreach (string entry in r.A("tablelist", 12) ?? new string[0])
+            {
+                string[] f = entry.Split('|');
+                int count, total;
+                if (f.Length < 3 || !int.TryParse(f[f.Length - 2], out count) || !int.TryParse(f[f.Length - 1], out total)) continue;
+                string group = string.Join("|", f.Take(f.Length - 2));
+                int.TryParse(group.Substring(group.LastIndexOf('$') + 1), out days);
+                for (int i = total - count + 1; i <= total; i++) positions.Add(i);
+            }
+            List<XElement> all = Match(r, false, days);
+            List<XElement> page = positions.Where(i => i >= 1 && i <= all.Count).Select(i => all[i - 1]).ToList();
+            switch (Shape(r, 0))
+            {
+                case 'B':
+                    Func<XElement, XElement> vacancy = p => Row("row", "vac_ID", A(p, "id"), "vac_Realname", A(p, "title"), "vac_UnitName", A(p, "company"),
+                        "vac_Real_CityName", A(p, "city"), "vac_Valid", "", "vac_Required_QtyState", A(p, "count"), "vac_ExpLevel", Exp(p),
+                        "vac_Degree", EduNames[N(p, "edu")], "vac_Salary", Salary(p));
+                    return X(new XElement("vacancys", new XElement("allvacancys", all.Select(vacancy)), new XElement("vacancy", page.Select(vacancy))));
+                case 'C':
+                    return X(new XElement("Data", new XElement("c", page.Select(p => Row("row", "ID", A(p, "id"), "Rec", A(p, "title"),
+                        "Com", A(p, "company"), "PayLow", N(p, "salaryMin") == 0 ? "面议" : A(p, "salaryMin"), "City", A(p, "city"),
+                        "Dte", Day(Date(p)), "Exp", Exp(p), "Edu", EduNames[N(p, "edu")], "ComType", A(p, "companyType"))))));
+                default:
+                    return X(new XElement("BUSNI_JOBREC", new XElement("RECORD", page.Select(p => Row("row", "JOB_ID", A(p, "id"),
+                        "COMP_ID", A(p, "companyId"), "COMP_NAME", A(p, "company"), "JOB_NAME", A(p, "title"), "SALARY", Salary(p),
+                        "WORK_CITY", A(p, "city"), "REPORT_DATE", Day(Date(p)), "COMP_TYPE", A(p, "companyType"),
+                        "EDU", EduNames[N(p, "edu")], "STATE", A(p, "state"))))));
+            }
         }
+
+        /// <summary>The posting iD, one element per field (the details window lists them); nil for an unknown id.</summary>
+        static object JobInfoDetails(Req r)
+        {
+            XElement p = Posting(r.I("iD", 0, 0));
+            if (p == null) return null;
+            return X(Row("JobInfo", "职位编号", A(p, "no"), "职位名称", A(p, "title"), "公司名称", A(p, "company"), "公司性质", A(p, "companyType"),
+                "公司规模", A(p, "scale"), "联系人", A(p, "master"), "招聘人数", A(p, "count"), "所在省份", A(p, "province"),
+                "职位类别", A(p, "typeName"), "行业", A(p, "industryName"), "月薪", Salary(p), "学历要求", EduNames[N(p, "edu")],
+                "工作经验", Exp(p), "招聘类型", A(p, "workType"), "紧急程度", A(p, "urgency"), "状态", A(p, "state"), "发布日期", Day(Date(p))));
+        }
+
+        static string Exp(XElement p) { return N(p, "exp") == 0 ? "无经验" : N(p, "exp") + "年以上"; }
 
         static string Salary(XElement p) { return N(p, "salaryMin") == 0 ? "面议" : A(p, "salaryMin") + "-" + A(p, "salaryMax"); }
 

@@ -277,7 +277,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 // collection during foreach would throw.
                 foreach (DataRow rly in dtblNewsearchConditions.Rows)
                 {
-                    String keys = rly["keys"].ToString();
+                    String keys = rly["SearchConditions"].ToString();
                     if (keys == lblSearchTile.Tag.ToString())
                     {
                         dtblNewsearchConditions.Rows.Remove(rly);
@@ -285,8 +285,8 @@ namespace VELNOLIA.Forms.PositionSearch
                     }
                 }
                 DataRow row1 = dtblNewsearchConditions.NewRow();
-                row1["value"] = lblSearchTile.Text;
-                row1["keys"] = lblSearchTile.Tag.ToString();
+                row1["SearchName"] = lblSearchTile.Text;
+                row1["SearchConditions"] = lblSearchTile.Tag.ToString();
                 dtblNewsearchConditions.Rows.Add(row1);
                 // The history is capped at 30 entries by dropping the oldest rows first.
                 if (dtblNewsearchConditions.Rows.Count > 30)
@@ -315,9 +315,11 @@ namespace VELNOLIA.Forms.PositionSearch
             this.btnResearch.Enabled = false;
             this.btnDeleteInResult.Enabled = false;
             this.tvwList.Enabled = false;
-            // The new page table takes its columns from dtShowdgv, so it needs a table built
-            // earlier with the same column names.
-            DataTable dataTable = dtShowdgv.Clone();
+            // The page table has the columns of this reply's rows (dtShowdgv holds them only after
+            // an empty first reply).
+            DataTable dataTable = new DataTable();
+            foreach (string column in new string[] { "id", "职位", "单位名称", "hidunitName", "工作地点", "招聘人数", "截至日期", "工作年限", "学历要求", "薪资要求", "加入收藏夹" })
+                dataTable.Columns.Add(column);
             String jobInfoResult = e.Result;
             XmlDocument analysisXmlDoc = new XmlDocument();
             analysisXmlDoc.LoadXml(jobInfoResult);
@@ -411,7 +413,7 @@ namespace VELNOLIA.Forms.PositionSearch
             showSearchLabel();
             foreach (DataRow rly in dtblNewsearchConditions.Rows)
             {
-                String keys = rly["keys"].ToString();
+                String keys = rly["SearchConditions"].ToString();
                 if (keys == lblSearchTile.Tag.ToString())
                 {
                     dtblNewsearchConditions.Rows.Remove(rly);
@@ -419,8 +421,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 }
             }
             DataRow row11 = dtblNewsearchConditions.NewRow();
-            row11["value"] = lblSearchTile.Text;
-            row11["keys"] = lblSearchTile.Tag.ToString();
+            row11["SearchName"] = lblSearchTile.Text;
+            row11["SearchConditions"] = lblSearchTile.Tag.ToString();
             dtblNewsearchConditions.Rows.Add(row11);
             if (dtblNewsearchConditions.Rows.Count > 30) 
             {
@@ -454,8 +456,9 @@ namespace VELNOLIA.Forms.PositionSearch
                 client3.SeachJobInfoFirstAsync(cityID, jobtypeIDs, jobindustryIDs, publishTime, true, workYear, true,
                    beginSalary, true, endSalary, true, companyType, eduDegree, true, jobStyle, keyword, searchKeyWord, deleteKeyWord, Pagesize, true, Program.UserName, Program.UserPwd);
                 // As with the other searches, the handler is attached after the call starts, and
-                // the completion is delivered on the UI thread.
-                client3.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(client3_SeachJobInfoFirstCompleted);
+                // the completion is delivered on the UI thread. With an empty box the request carries
+                // no exclusion keyword, so the reply is read by whichever methods its keywords call for.
+                client3.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(clientKeyword_SeachJobInfoFirstCompleted);
             }
             catch (Exception ex)
             {

@@ -150,7 +150,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 dtbl.Columns.Add(dcl);
 
                 XmlDocument xmlDoc = new XmlDocument();
-                xmlDoc.LoadXml("<Data><c><i n=\"ID\">123123</i><i n=\"Rec\">33</i><i n=\"Com\">阿里</i><i n=\"PayLow\">3456</i><i n=\"PayTop\">5678</i><i n=\"ComType\">5678</i><i n=\"City\">1</i><i n=\"ComCity\">1</i><i n=\"Exp\">2</i><i n=\"Edu\">1</i><i n=\"Job\">1</i><i n=\"Hot\">多</i><i n=\"Trd\">ttt</i><i n=\"Dte\">2013-09-09</i><i n=\"Nat\">03</i><i n=\"Job\">5</i></c></Data>");
+                xmlDoc.LoadXml(results[1]);
 
                 // An empty <c> hides the loading control, because no rows will follow.
                 if (xmlDoc.SelectSingleNode("Data").SelectSingleNode("c").ChildNodes.Count == 0) loadUC1.Visible = false;
@@ -269,7 +269,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 // during foreach invalidates the enumerator.
                 foreach (DataRow dr in dtblNewsearchConditions.Rows)
                 {
-                    string str = dr["Tag"].ToString();
+                    string str = dr["SearchConditions"].ToString();
                     if (str == lblSearchTile.Tag.ToString())
                     {
                         dtblNewsearchConditions.Rows.Remove(dr);
@@ -277,8 +277,8 @@ namespace VELNOLIA.Forms.PositionSearch
                     }
                 }
                 DataRow drSearch = dtblNewsearchConditions.NewRow();
-                drSearch["Title"] = lblSearchTile.Text;
-                drSearch["Tag"] = lblSearchTile.Tag.ToString();
+                drSearch["SearchName"] = lblSearchTile.Text;
+                drSearch["SearchConditions"] = lblSearchTile.Tag.ToString();
                 dtblNewsearchConditions.Rows.Add(drSearch);
                 // The history keeps at most thirty entries. The excess count is computed once,
                 // before any removal.
@@ -304,9 +304,11 @@ namespace VELNOLIA.Forms.PositionSearch
             btnDeleteInResult.Enabled = false;
             tvwList.Enabled = false;
 
-            // Cloning keeps the column layout built in the first callback, so the rows below match
-            // dtShowdgv.
-            DataTable dtbl = dtShowdgv.Clone();
+            // The page table has the columns of this reply's rows (dtShowdgv holds them only after
+            // an empty first reply).
+            DataTable dtbl = new DataTable();
+            foreach (string column in new string[] { "rId", "Tit", "ComName", "Sal", "Exp", "Edu", "City", "Dte", "ComType", "Rec", "rSelected" })
+                dtbl.Columns.Add(column);
 
             string s = e.Result;
 
@@ -411,7 +413,7 @@ namespace VELNOLIA.Forms.PositionSearch
 
             foreach (DataRow dr in dtblNewsearchConditions.Rows)
             {
-                string str = dr["Tag"].ToString();
+                string str = dr["SearchConditions"].ToString();
                 if (str == lblSearchTile.Tag.ToString())
                 {
                     dtblNewsearchConditions.Rows.Remove(dr);
@@ -419,8 +421,8 @@ namespace VELNOLIA.Forms.PositionSearch
                 }
             }
             DataRow drSearch = dtblNewsearchConditions.NewRow();
-            drSearch["Title"] = lblSearchTile.Text;
-            drSearch["Tag"] = lblSearchTile.Tag.ToString();
+            drSearch["SearchName"] = lblSearchTile.Text;
+            drSearch["SearchConditions"] = lblSearchTile.Tag.ToString();
             dtblNewsearchConditions.Rows.Add(drSearch);
             if (dtblNewsearchConditions.Rows.Count > 30)
             {

@@ -123,8 +123,10 @@ namespace VELNOLIA.Forms.PositionSearch
                 , eduDegree, true, jobStyle, keyword, searchKeyWord, deleteKeyWord
                 , Pagesize, true, Program.UserName, Program.UserPwd);
             // A fresh JobService instance is created for every query, so this handler is attached
-            // once per instance and does not pile up on a shared client.
-            client4.SeachJobInfoFirstCompleted += new VELNOLIA.ServiceJob.SeachJobInfoFirstCompletedEventHandler(client4_SeachJobInfoFirstCompleted);
+            // once per instance and does not pile up on a shared client. The request is the form's
+            // current search with one condition changed, which nothing on the wire tells apart from
+            // a first search or a refinement, so its reply is read like theirs.
+            client4.SeachJobInfoFirstCompleted += new VELNOLIA.ServiceJob.SeachJobInfoFirstCompletedEventHandler(clientKeyword_SeachJobInfoFirstCompleted);
 
         }       
 

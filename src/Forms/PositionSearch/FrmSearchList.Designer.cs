@@ -36,6 +36,7 @@ namespace VELNOLIA.Forms.PositionSearch
             this.btnResearch = new System.Windows.Forms.Button();
             this.chkShowCollection = new System.Windows.Forms.CheckBox();
             this.chkSelectAllItems = new System.Windows.Forms.CheckBox();
+            this.btnAttention = new System.Windows.Forms.Button();
             this.tvwList = new System.Windows.Forms.TreeView();
             this.panel3 = new System.Windows.Forms.Panel();
             this.loadUC1 = new VELNOLIA.UserControls.OthersUC.LoadUC();
@@ -125,6 +126,15 @@ namespace VELNOLIA.Forms.PositionSearch
             this.chkSelectAllItems.TabIndex = 8;
             this.chkSelectAllItems.Text = "全选";
             // 
+            // btnAttention
+            // 
+            this.btnAttention.Location = new System.Drawing.Point(790, 40);
+            this.btnAttention.Name = "btnAttention";
+            this.btnAttention.Size = new System.Drawing.Size(90, 25);
+            this.btnAttention.TabIndex = 12;
+            this.btnAttention.Text = "关注所选职位";
+            this.btnAttention.Click += new System.EventHandler(this.btnAttention_Click);
+            // 
             // tvwList
             // 
             this.tvwList.Enabled = false;
@@ -189,6 +199,7 @@ namespace VELNOLIA.Forms.PositionSearch
             this.Controls.Add(this.btnResearch);
             this.Controls.Add(this.chkShowCollection);
             this.Controls.Add(this.chkSelectAllItems);
+            this.Controls.Add(this.btnAttention);
             this.Controls.Add(this.tvwList);
             this.Controls.Add(this.panel3);
             this.Controls.Add(this.pnlPgctl);
@@ -214,6 +225,7 @@ namespace VELNOLIA.Forms.PositionSearch
         private System.Windows.Forms.Button btnResearch;
         private System.Windows.Forms.CheckBox chkShowCollection;
         private System.Windows.Forms.CheckBox chkSelectAllItems;
+        private System.Windows.Forms.Button btnAttention;
         private System.Windows.Forms.TreeView tvwList;
         private System.Windows.Forms.Panel panel3;
         private VELNOLIA.UserControls.OthersUC.LoadUC loadUC1;
@@ -326,19 +338,44 @@ namespace VELNOLIA.Forms.PositionSearch
 
         private void FrmSearchList_Load(object sender, EventArgs e)
         {
-            // 翻页（timer2）的结果与首次搜索第二段同为职位记录页，交给同一个方法显示
+            // 翻页（timer2）的结果是一页职位记录
             client = new JobService();
-            client.SeachJobInfoCompleted += new SeachJobInfoCompletedEventHandler(client11_SeachJobInfoCompleted);
+            client.SeachJobInfoCompleted += new SeachJobInfoCompletedEventHandler(clientKeyword_SeachJobInfoCompleted);
 
             if (searchKeyWord == "")
                 searchKeyWord = null;
             if (deleteKeyWord == "")
                 deleteKeyWord = null;
             JobService client1 = new JobService();
-            client1.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(client1_SeachJobInfoFirstCompleted);
+            client1.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(clientKeyword_SeachJobInfoFirstCompleted);
             client1.SeachJobInfoFirstAsync(cityID, jobtypeIDs, jobindustryIDs, publishTime, true, workYear, true,
                 beginSalary, true, endSalary, true, companyType, eduDegree, true, jobStyle, keyword, searchKeyWord,
                 deleteKeyWord, Pagesize, true, Program.UserName, Program.UserPwd);
+        }
+
+        /// <summary>
+        /// 本窗体的每次搜索（首次搜索、结果中搜索、排除关键词、条件树、翻页）都带着当前的套索关键词，返回的数据按这些
+        /// 关键词所属的那组方法解析：有排除关键词时是排除关键词的一组（.3），有结果中搜索的关键词时是结果中搜索的一组（.2），
+        /// 否则是 FrmSearchList.cs 的一组。条件树自己的一组（.4）无从分辨：它的请求与首次搜索或某次套索搜索的相同。
+        /// </summary>
+        private void clientKeyword_SeachJobInfoFirstCompleted(object sender, SeachJobInfoFirstCompletedEventArgs e)
+        {
+            if (deleteKeyWord != null)
+                client3_SeachJobInfoFirstCompleted(sender, e);
+            else if (searchKeyWord != null)
+                client2_SeachJobInfoFirstCompleted(sender, e);
+            else
+                client1_SeachJobInfoFirstCompleted(sender, e);
+        }
+
+        private void clientKeyword_SeachJobInfoCompleted(object sender, SeachJobInfoCompletedEventArgs e)
+        {
+            if (deleteKeyWord != null)
+                client33_SeachJobInfoCompleted3(sender, e);
+            else if (searchKeyWord != null)
+                client22_SeachJobInfoCompleted2(sender, e);
+            else
+                client11_SeachJobInfoCompleted(sender, e);
         }
 
         /// <summary>
@@ -363,6 +400,39 @@ namespace VELNOLIA.Forms.PositionSearch
                     dtblDataGetRecord.Rows.Add(dr[0].ToString(), take, total);
                 }
             }
+        }
+
+        /// <summary>
+        /// 关注勾选的职位：各页勾选的记录按关注职位表（Program.dtblMyjobAttention）的列加入，已关注的不再加入
+        /// </summary>
+        private void btnAttention_Click(object sender, EventArgs e)
+        {
+            // 当前页的勾选先记入 dtSelectedRecords
+            recordsCurpgInfor();
+            if (dtSelectedRecords.Rows.Count == 0)
+            {
+                MessageBoxEx.Show("请先勾选要关注的职位！");
+                return;
+            }
+            int added = 0;
+            foreach (DataRow dr in dtSelectedRecords.Rows)
+            {
+                int jobID;
+                if (!int.TryParse(dr["JobID"].ToString(), out jobID) || Program.dtblMyjobAttention.Select("Jobid=" + jobID).Length > 0)
+                    continue;
+                DataRow row = Program.dtblMyjobAttention.NewRow();
+                row["Jobid"] = jobID;
+                row["Title"] = dr["JobTitle"];
+                row["CompanyName"] = dr["CompanyName"];
+                row["Education"] = dr["Degree"];
+                row["SalaryComment"] = dr["Salary"];
+                row["CityRequired"] = dr["City"];
+                row["DateOfRelease"] = dr["publishdate"];
+                row["WorkingExperience"] = dr["Workyear"];
+                Program.dtblMyjobAttention.Rows.Add(row);
+                added++;
+            }
+            MessageBoxEx.Show("已关注" + added + "个职位！");
         }
 
         /// <summary>
@@ -422,12 +492,15 @@ namespace VELNOLIA.Forms.PositionSearch
             List<string> shown = new List<string>();
             for (int i = 0; i < conditions.Length; i++)
             {
-                if (conditions[i] == null)
+                if (conditions[i] == null || conditions[i] == "不限")
                     conditions[i] = "";
-                if (conditions[i] != "" && conditions[i] != "不限")
+                if (conditions[i] != "")
                     shown.Add(i == conditions.Length - 1 ? "-" + conditions[i] : conditions[i]);
             }
             lblSearchTile.Text = string.Join("+", shown.ToArray());
+            // 与搜索页记下的条件串相同：多个职位类别、行业以 '+' 相连，不限为空
+            conditions[0] = conditions[0].Replace(',', '+');
+            conditions[1] = conditions[1].Replace(',', '+');
             lblSearchTile.Tag = string.Join(":", conditions);
         }
 

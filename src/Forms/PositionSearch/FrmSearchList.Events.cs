@@ -734,7 +734,9 @@ namespace VELNOLIA.Forms.PositionSearch
                  beginSalary, true, endSalary, true, companyType,
                 eduDegree, true, jobStyle, keyword, searchKeyWord,
               deleteKeyWord, Pagesize, true, Program.UserName, Program.UserPwd);
-                client2.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(client2_SeachJobInfoFirstCompleted);
+                // With an empty box, or with an exclusion keyword kept, the reply is read by whichever
+                // methods the request's keywords call for.
+                client2.SeachJobInfoFirstCompleted += new SeachJobInfoFirstCompletedEventHandler(clientKeyword_SeachJobInfoFirstCompleted);
 
             }
             catch (Exception ee)

@@ -214,6 +214,7 @@ namespace VELNOLIA.UserControls.SearchUC
             cbox_province.DataSource = listPros;
 
             //发布时间
+            listPublishTime.Add("不限");
             listPublishTime.Add(ResStrings.strListPublishedTime1);
             // The list order must follow the label order that SetPublishedTime expects, so that
             // each label still maps to its day count.
@@ -224,6 +225,7 @@ namespace VELNOLIA.UserControls.SearchUC
             cbox_publishedTime.DataSource = listPublishTime;
 
             //经验要求
+            listWorkYear.Add(ResStrings.strListJobWork10);
             listWorkYear.Add(ResStrings.strListJobWork1);
             listWorkYear.Add(ResStrings.strListJobWork2);
             listWorkYear.Add(ResStrings.strListJobWork3);
@@ -233,10 +235,10 @@ namespace VELNOLIA.UserControls.SearchUC
             listWorkYear.Add(ResStrings.strListJobWork7);
             listWorkYear.Add(ResStrings.strListJobWork8);
             listWorkYear.Add(ResStrings.strListJobWork9);
-            listWorkYear.Add(ResStrings.strListJobWork10);
             cbox_workYear.DataSource = listWorkYear;
 
             //月薪
+            listMonthDollar.Add(ResStrings.strListMonthSalary14);
             listMonthDollar.Add(ResStrings.strListMonthSalary1);
             // There are fourteen salary entries, but SetSalary has cases for only thirteen of
             // them.
@@ -252,7 +254,6 @@ namespace VELNOLIA.UserControls.SearchUC
             listMonthDollar.Add(ResStrings.strListMonthSalary11);
             listMonthDollar.Add(ResStrings.strListMonthSalary12);
             listMonthDollar.Add(ResStrings.strListMonthSalary13);
-            listMonthDollar.Add(ResStrings.strListMonthSalary14);
 
             cbox_monthSalary.DataSource = listMonthDollar;
 
@@ -272,6 +273,7 @@ namespace VELNOLIA.UserControls.SearchUC
             cbox_companyNature.DataSource = listCompany;
 
             //学历要求
+            listEducateDegree.Add("不限");
             listEducateDegree.Add(ResStrings.strListEducateDegree1);
             // There are ten education entries, but SetEduDegree maps only the first eight.
             listEducateDegree.Add(ResStrings.strListEducateDegree2);

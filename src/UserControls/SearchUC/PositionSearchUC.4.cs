@@ -344,7 +344,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
                 foreach (Control lbl in pnlNewJobsearch.Controls)
                 {
-                    if (lbl.Name.Contains("lblNewsearchcon"))
+                    if (lbl.Name.Contains("llblNewresearch"))
                     {
                         lbl.Visible = false;
                     }
@@ -368,7 +368,7 @@ namespace VELNOLIA.UserControls.SearchUC
                     string x = i.ToString();
                     foreach (Control lbl in pnlNewJobsearch.Controls)
                     {
-                        if (lbl.Name == "lblNewsearchcon" + x)
+                        if (lbl.Name == "llblNewresearch" + x)
                         {
                             string str1 = "";
                             // SearchName holds parts joined by '+'. Empty parts are dropped and
@@ -451,18 +451,18 @@ namespace VELNOLIA.UserControls.SearchUC
                 }
                 //只显示10组信息
                 int i = 1;
-                // Labels 1 to 10 show followed jobs newest first, each with JOB_ID in its Tag.
+                // Labels 1 to 10 show followed jobs newest first, each with its Jobid in its Tag.
                 // This table is not trimmed.
                 for (int j = Program.dtblMyjobAttention.Rows.Count; j >= 1 && i <= 10; i++, j--)
                 {
                     string x = i.ToString();
                     foreach (Control lbl in pnlNewAttention.Controls)
                     {
-                        if (lbl.Name == "lblNewatt" + x)
+                        if (lbl.Name == "llblNewatt" + x)
                         {
-                            string str = Program.dtblMyjobAttention.Rows[j - 1]["JOBNAME"].ToString();
+                            string str = Program.dtblMyjobAttention.Rows[j - 1]["Title"].ToString();
                             lbl.Text = str;
-                            lbl.Tag = Program.dtblMyjobAttention.Rows[j - 1]["JOB_ID"].ToString();
+                            lbl.Tag = Program.dtblMyjobAttention.Rows[j - 1]["Jobid"].ToString();
                             lbl.Visible = true;
                             break;
                         }
@@ -504,7 +504,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 MessageBoxEx.Show("没有下载的职位信息. . .");
                 return;
             }
-            if (Program.State == "login")
+            if (Program.State != "false")
             {
                 AccessService service = new AccessService();
                 OleDbDataReader odbdr = service.AuthFindSavedSearchCon(Program.UserID);

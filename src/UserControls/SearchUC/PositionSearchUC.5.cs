@@ -460,7 +460,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 if (cbox_companyNature.SelectedValue.ToString() != "全部类型" && cbox_companyNature.SelectedValue.ToString() != "")
                     jornature = cbox_companyNature.SelectedValue.ToString();
 
-                var companyType = SetComNature(cbox_companyNature.SelectedValue.ToString());
+                var companyType = jornature == null ? null : SetComNature(jornature);
 
                 //最低学历
                 var jobEduDegree = cbox_eduDegree.SelectedValue.ToString();
@@ -629,7 +629,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
 
 
-            if (btnSelectJobtype.Text != "全部职位")
+            if (btnSelectJobtype.Text != "选择职位类别" && btnSelectJobtype.Text != "不限")
             {
                 itemstr += btnSelectJobtype.Text;
                 itemstrconditions = btnSelectJobtype.Text;
@@ -637,20 +637,20 @@ namespace VELNOLIA.UserControls.SearchUC
             itemstr += "#";
             // Separators are appended even when a value is skipped, so every field keeps its place
             // in the string.
-            itemstrconditions += "-#";
+            itemstrconditions += ":";
 
 
-            if (btnSelectJobindustry.Text != "全部行业")
+            if (btnSelectJobindustry.Text != "选择招聘行业" && btnSelectJobindustry.Text != "应届生(不限)")
             {
                 itemstr += btnSelectJobindustry.Text;
                 itemstrconditions += btnSelectJobindustry.Text;
             }
             itemstr += ":";
-            itemstrconditions += "#";
+            itemstrconditions += ":";
 
 
             itemstr = itemstr + cbox_city.Text + ":";
-            itemstrconditions = itemstrconditions + cbox_city.Text + "#";
+            itemstrconditions = itemstrconditions + cbox_city.Text + ":";
 
             // The published time goes into the key after the city, while in the display text it
             // comes first.
@@ -665,7 +665,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 itemstrconditions += cbox_workYear.Text;
             }
             itemstr += "#";
-            itemstrconditions += "-#";
+            itemstrconditions += ":";
 
 
             if (cbox_monthSalary.Text != "不限")
@@ -674,16 +674,16 @@ namespace VELNOLIA.UserControls.SearchUC
                 itemstrconditions += cbox_monthSalary.Text;
             }
             itemstr += ":";
-            itemstrconditions += "#";
+            itemstrconditions += ":";
 
 
-            if (cbox_companyNature.Text != "不限")
+            if (cbox_companyNature.Text != "全部类型")
             {
                 itemstr += cbox_companyNature.Text;
                 itemstrconditions += cbox_companyNature.Text;
             }
             itemstr += "#";
-            itemstrconditions += "-#";
+            itemstrconditions += ":";
 
 
             if (cbox_eduDegree.Text != "不限")
@@ -692,15 +692,15 @@ namespace VELNOLIA.UserControls.SearchUC
                 itemstrconditions += cbox_eduDegree.Text;
             }
             itemstr += "-#";
-            itemstrconditions += "#";
+            itemstrconditions += ":";
 
-            if (cbox_jobStyle.Text != "不限")
+            if (cbox_jobStyle.Text != "全部性质")
             {
                 itemstr += cbox_jobStyle.Text;
                 itemstrconditions += cbox_jobStyle.Text;
             }
             itemstr += ":";
-            itemstrconditions += "-#";
+            itemstrconditions += ":";
 
             // The keyword is trimmed, so searches that differ only in surrounding spaces give the
             // same key.

@@ -82,9 +82,9 @@ namespace VELNOLIA.UserControls.SearchUC
                 // colons are always written. Every saved string therefore has exactly ten colons
                 // and splits into eleven fields, the last one empty, which matches the field order
                 // that _DosearchByTag reads back.
-                if (this.btnSelectJobtype.Text != "---选择职位类别---") { strJobConditions += this.btnSelectJobtype.Text; }
+                if (this.btnSelectJobtype.Text != "选择职位类别" && this.btnSelectJobtype.Text != "不限") { strJobConditions += this.btnSelectJobtype.Text; }
                 strJobConditions += ":";
-                if (this.btnSelectJobindustry.Text != "---选择职位行业---") { strJobConditions += this.btnSelectJobindustry.Text; }
+                if (this.btnSelectJobindustry.Text != "选择招聘行业" && this.btnSelectJobindustry.Text != "应届生(不限)") { strJobConditions += this.btnSelectJobindustry.Text; }
                 strJobConditions += ":";
                 strJobConditions += this.cbox_city.Text + ":";
                 if (this.cbox_publishedTime.Text != "所有职位") { strJobConditions += this.cbox_publishedTime.Text; }
@@ -93,11 +93,11 @@ namespace VELNOLIA.UserControls.SearchUC
                 strJobConditions += ":";
                 if (this.cbox_monthSalary.Text != "不限") { strJobConditions += this.cbox_monthSalary.Text; }
                 strJobConditions += ":";
-                if (this.cbox_companyNature.Text != "不限") { strJobConditions += this.cbox_companyNature.Text; }
+                if (this.cbox_companyNature.Text != "全部类型") { strJobConditions += this.cbox_companyNature.Text; }
                 strJobConditions += ":";
                 if (this.cbox_eduDegree.Text != "不限") { strJobConditions += this.cbox_eduDegree.Text; }
                 strJobConditions += ":";
-                if (this.cbox_jobStyle.Text != "不限") { strJobConditions += this.cbox_jobStyle.Text; }
+                if (this.cbox_jobStyle.Text != "全部性质") { strJobConditions += this.cbox_jobStyle.Text; }
                 strJobConditions += ":";
                 strJobConditions += this.txtKeyword.Text.Trim();
                 strJobConditions += ":";
@@ -363,11 +363,11 @@ namespace VELNOLIA.UserControls.SearchUC
                 }
                 if (strJobconditions.Length == 11)
                 {
-                    // Field 10 must hold a hyphen here or str1[1] throws. For example, "a-b" gives
-                    // search keyword "a" and delete keyword "b".
+                    // For example, "a-b" gives search keyword "a" and delete keyword "b". Without a
+                    // hyphen (the save button's trailing empty field) there is no delete keyword.
                     string[] str1 = strJobconditions[10].Split('-');
                     strsearchkeyWord = str1[0];
-                    strdeletekeyWord = str1[1];
+                    strdeletekeyWord = str1.Length > 1 ? str1[1] : "";
                 }
                 string username = Program.UserName;
                 string pwd = Program.UserPwd;
