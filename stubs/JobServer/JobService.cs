@@ -223,7 +223,7 @@ namespace JobServer
             string[] u = r.A("userinfo", 0);
             if (u == null || u.Length < 9 || string.IsNullOrEmpty(u[0]) || Dec(u[1], "UserInfo") == null) throw new Fault("注册信息不完整");
             if (Find(u[0]) != null || Find(u[2]) != null) return "用户名已存在";
-            Account a = new Account { Id = NewId(), Name = u[0], Email = u[2], State = "未验证", FirstLogin = true, Pwd = new Secret(u[1], "UserInfo") };
+            Account a = new Account { Id = NewId(), Name = u[0], Email = u[2], State = "已注册", FirstLogin = true, Pwd = new Secret(u[1], "UserInfo") };
             for (int i = 0; i < 3; i++) { a.Questions[i] = u[3 + 2 * i]; a.Answers[i] = new Secret(u[4 + 2 * i], "Q"); }
             Accounts.Add(a);
             FreeNames.Remove(u[0]);

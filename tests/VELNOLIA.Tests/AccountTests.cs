@@ -145,7 +145,7 @@ namespace VELNOLIA.Tests
 
                 Assert.Equal("✔邮箱合法", emailCheck);
                 Assert.Contains(Ui.Messages, m => m.Contains("创建用户名成功!"));
-                Assert.Equal("未验证", Program.State);
+                Assert.Equal("已注册", Program.State);
                 Assert.Equal("用户未验证，请验证！", Ui.Get<KryptonLabel>(f, "kryptonLabel2").Text);
                 Assert.True(Ui.Get<LinkLabel>(f, "llblActivate").Visible);
                 string link = MailedLink(name + "@example.com");
@@ -189,6 +189,28 @@ namespace VELNOLIA.Tests
                 Ui.Until(() => Ui.Messages.Any(m => m.Contains("用户激活码已发送过，请勿重复发送请求！")));
                 Assert.Equal("已激活", Program.State);
                 Assert.False(activate.Visible);
+            }));
+        }
+
+        [Fact]
+        public void New_user_guide_opens_for_a_registered_account_and_is_refused_to_a_guest()
+        {
+            string name = NewAccount();
+            Ui.Run(() => Ui.InMainWindow(f =>
+            {
+                Ui.Call(f, "llblNewTeacher_LinkClicked", f, null);
+                Assert.Contains("请登陆确认用户状态！", Ui.Messages.Last());
+                Ui.LogIn(f, name, Pwd);
+                bool opened = false;
+                Ui.OnDialog = d =>
+                {
+                    if (!(d is FrmNewTeacher)) return false;
+                    opened = ((FrmNewTeacher)d).MainForm == f;
+                    d.Close();
+                    return true;
+                };
+                Ui.Call(f, "llblNewTeacher_LinkClicked", f, null);
+                Assert.True(opened);
             }));
         }
 
