@@ -89,10 +89,7 @@ namespace VELNOLIA.Tests
         /// <summary>A fresh account made through CreateUser (password Pwd, e-mail name@example.com), unverified.</summary>
         static string NewAccount()
         {
-            Cry cry = new Cry();
-            string name = "t" + DateTime.Now.Ticks.ToString().Substring(8);
-            new JobService().CreateUser(new[] { name, cry.EnCrypto(Pwd, "UserInfo"), name + "@example.com", "q1", cry.EnCrypto("a1", "Q"), "q2", cry.EnCrypto("a2", "Q"), "q3", cry.EnCrypto("a3", "Q") });
-            return name;
+            return Ui.NewAccount(Pwd);
         }
 
         /// <summary>Verifies an account by opening its registration link (as Register mails it) on the server.</summary>

@@ -226,10 +226,7 @@ namespace VELNOLIA.Tests
         /// <summary>Makes a new account on the stand-in server and logs it in; returns its name and password.</summary>
         static string[] LogIn(MainForm f)
         {
-            string name = "att" + Guid.NewGuid().ToString("N").Substring(0, 8), pwd = "attpwd";
-            Cry cry = new Cry();
-            new JobService().CreateUser(new[] { name, cry.EnCrypto(pwd, "UserInfo"), name + "@example.com",
-                "q1", cry.EnCrypto("a1", "Q"), "q2", cry.EnCrypto("a2", "Q"), "q3", cry.EnCrypto("a3", "Q") });
+            string pwd = "attpwd", name = Ui.NewAccount(pwd);
             Ui.LogIn(f, name, pwd);
             Assert.Equal(1, MainForm.intFlag);
             return new[] { name, pwd };

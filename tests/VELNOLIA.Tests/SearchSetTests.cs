@@ -16,9 +16,7 @@ namespace VELNOLIA.Tests
         /// <summary>Makes a fresh account on the server, runs the program, logs it in, then runs the body on the main window.</summary>
         static void LoggedIn(Action<MainForm> body)
         {
-            string name = "ss" + Guid.NewGuid().ToString("N").Substring(0, 8), pwd = "pass" + name.Substring(2, 6);
-            Cry cry = new Cry();
-            new JobService().CreateUser(new[] { name, cry.EnCrypto(pwd, "UserInfo"), name + "@example.com", "q1", cry.EnCrypto("a", "Q"), "q2", cry.EnCrypto("b", "Q"), "q3", cry.EnCrypto("c", "Q") });
+            string pwd = "passss", name = Ui.NewAccount(pwd);
             Ui.Run(() => Ui.InMainWindow(f =>
             {
                 Ui.LogIn(f, name, pwd);

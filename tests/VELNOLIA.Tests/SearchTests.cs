@@ -194,9 +194,7 @@ namespace VELNOLIA.Tests
         {
             Home((f, uc) =>
             {
-                string user = "se" + Guid.NewGuid().ToString("N").Substring(0, 8), pwd = "pass" + user.Substring(2, 6);
-                Cry cry = new Cry();
-                new JobService().CreateUser(new[] { user, cry.EnCrypto(pwd, "UserInfo"), user + "@example.com", "q1", cry.EnCrypto("a", "Q"), "q2", cry.EnCrypto("b", "Q"), "q3", cry.EnCrypto("c", "Q") });
+                string pwd = "passse", user = Ui.NewAccount(pwd);
                 Ui.LogIn(f, user, pwd);
                 uc = (PositionSearchUC)MainForm.currentUC;
                 Criteria(uc, "开发");

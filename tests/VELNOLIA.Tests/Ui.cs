@@ -188,6 +188,15 @@ namespace VELNOLIA.Tests
             };
         }
 
+        /// <summary>Makes a fresh, unverified account on the stand-in server through CreateUser; returns its name.</summary>
+        public static string NewAccount(string pwd)
+        {
+            Cry cry = new Cry();
+            string name = "u" + Guid.NewGuid().ToString("N").Substring(0, 9);
+            new ServiceJob.JobService().CreateUser(new[] { name, cry.EnCrypto(pwd, "UserInfo"), name + "@example.com", "q1", cry.EnCrypto("a1", "Q"), "q2", cry.EnCrypto("a2", "Q"), "q3", cry.EnCrypto("a3", "Q") });
+            return name;
+        }
+
         /// <summary>Logs in through the main window's "登陆" link (MainForm.lblLogin_LinkClicked) and the Login dialog.</summary>
         public static void LogIn(MainForm f, string user, string pwd, bool remember = false)
         {
