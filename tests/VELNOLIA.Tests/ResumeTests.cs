@@ -123,6 +123,23 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
+        public void Editing_the_second_of_two_education_entries_changes_only_its_row()
+        {
+            OnResumePage(page =>
+            {
+                OnNewResume(r => { FillResume(r); Ui.Call(r, "btnAddEdu_Click", r, EventArgs.Empty); ((EducationUC)r.panel_edu.Controls[1]).textBox1.Text = "清华大学"; }, null, "kryptonButton9_Click");
+                page.linkLabel1_LinkClicked(page, null);
+                Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
+
+                OnNewResume(r => ((EducationUC)r.panel_edu.Controls[1]).textBox1.Text = "复旦大学", null, "kryptonButton9_Click");
+                Ui.Call(page, "btnEdit_Click", page, EventArgs.Empty);
+
+                Assert.Contains("简历更改成功！", Ui.Messages.Last());
+                Assert.Equal(new object[] { "北京大学", "复旦大学" }, Local("Resume_Education order by ID").Rows.Cast<DataRow>().Select(row => row["SchoolName"]));
+            });
+        }
+
+        [Fact]
         public void A_photo_over_200K_is_refused()
         {
             OnResumePage(page =>

@@ -322,13 +322,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     {
                                         for (int i = 0; i < 9; i++)
                                         {
-                                            lstUpEdu.Add(ll[i + count + 16 + 2]);
-                                            if (ll[i + count + 16 + 2].Substring(ll[i + count + 16 + 2].IndexOf('=') + 1) != lstOldEducate[i + (HUAN.Count - 1) * 9])
+                                            if (ll[i + num].Substring(ll[i + num].IndexOf('=') + 1) != lstOldEducate[i + (Array.IndexOf(strID, educateUC.Tag) - 1) * 9])
                                             {
                                                 lstUpdate.Add("EducationID=" + educateUC.Tag.ToString());
-                                                lstUpdate.Add(ll[i + count + 16 + 2]);
+                                                lstUpdate.Add(ll[i + num]);
                                             }
                                         }
+                                        if (lstUpdate.Contains("EducationID=" + educateUC.Tag)) lstUpEdu.AddRange(ll.GetRange(num, 9));
                                         num += 9;
                                         count += 9;
                                     }
@@ -407,13 +407,13 @@ namespace VELNOLIA.Forms.Manage.Resume
                                     {
                                         for (int i = 0; i < 11; i++)
                                         {
-                                            lstUpWork.Add(ll[i + count + num]);
-                                            if (ll[i + count + num].Substring(ll[i + count + num].IndexOf('=') + 1) != lstOldWork[i + (HUAN.Count - 1) * 11])
+                                            if (ll[i + count + num].Substring(ll[i + count + num].IndexOf('=') + 1) != lstOldWork[i + (Array.IndexOf(strID, workUC.Tag) - 4) * 11])
                                             {
                                                 lstUpdate.Add("WorkID=" + workUC.Tag.ToString());
                                                 lstUpdate.Add(ll[i + count + num]);
                                             }
                                         }
+                                        if (lstUpdate.Contains("WorkID=" + workUC.Tag)) lstUpWork.AddRange(ll.GetRange(num, 11));
                                         num += 11;
                                         count += 11;
                                     }
