@@ -470,5 +470,87 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
                         pwd});
             return ((string)(results[0]));
         }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetUsersInfo", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string GetUsersInfo([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userid) {
+            object[] results = this.Invoke("GetUsersInfo", new object[] {
+                        userid});
+            return ((string)(results[0]));
+        }
+        
+        public void GetUsersInfoAsync(string userid) {
+            this.GetUsersInfoAsync(userid, null);
+        }
+        
+        public void GetUsersInfoAsync(string userid, object userState) {
+            if ((this.GetUsersInfoOperationCompleted == null)) {
+                this.GetUsersInfoOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUsersInfoOperationCompleted);
+            }
+            this.InvokeAsync("GetUsersInfo", new object[] {
+                        userid}, this.GetUsersInfoOperationCompleted, userState);
+        }
+        
+        private void OnGetUsersInfoOperationCompleted(object arg) {
+            if ((this.GetUsersInfoCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUsersInfoCompleted(this, new GetUsersInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/AnswersareRight", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool AnswersareRight([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userid, [System.Xml.Serialization.XmlArrayAttribute(IsNullable=true)] [System.Xml.Serialization.XmlArrayItemAttribute(Namespace="http://schemas.microsoft.com/2003/10/Serialization/Arrays")] string[] answer) {
+            object[] results = this.Invoke("AnswersareRight", new object[] {
+                        userid,
+                        answer});
+            return ((bool)(results[0]));
+        }
+        
+        public void AnswersareRightAsync(string userid, string[] answer) {
+            this.AnswersareRightAsync(userid, answer, null);
+        }
+        
+        public void AnswersareRightAsync(string userid, string[] answer, object userState) {
+            if ((this.AnswersareRightOperationCompleted == null)) {
+                this.AnswersareRightOperationCompleted = new System.Threading.SendOrPostCallback(this.OnAnswersareRightOperationCompleted);
+            }
+            this.InvokeAsync("AnswersareRight", new object[] {
+                        userid,
+                        answer}, this.AnswersareRightOperationCompleted, userState);
+        }
+        
+        private void OnAnswersareRightOperationCompleted(object arg) {
+            if ((this.AnswersareRightCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.AnswersareRightCompleted(this, new AnswersareRightCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/GetUserPwd", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute(IsNullable=true)]
+        public string GetUserPwd([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string userid) {
+            object[] results = this.Invoke("GetUserPwd", new object[] {
+                        userid});
+            return ((string)(results[0]));
+        }
+        
+        public void GetUserPwdAsync(string userid) {
+            this.GetUserPwdAsync(userid, null);
+        }
+        
+        public void GetUserPwdAsync(string userid, object userState) {
+            if ((this.GetUserPwdOperationCompleted == null)) {
+                this.GetUserPwdOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetUserPwdOperationCompleted);
+            }
+            this.InvokeAsync("GetUserPwd", new object[] {
+                        userid}, this.GetUserPwdOperationCompleted, userState);
+        }
+        
+        private void OnGetUserPwdOperationCompleted(object arg) {
+            if ((this.GetUserPwdCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetUserPwdCompleted(this, new GetUserPwdCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
     }
 }

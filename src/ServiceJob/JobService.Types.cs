@@ -288,6 +288,63 @@ namespace VELNOLIA.ServiceJob {
         }
     }
     
+    public delegate void GetUsersInfoCompletedEventHandler(object sender, GetUsersInfoCompletedEventArgs e);
+    
+    public partial class GetUsersInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUsersInfoCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void AnswersareRightCompletedEventHandler(object sender, AnswersareRightCompletedEventArgs e);
+    
+    public partial class AnswersareRightCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AnswersareRightCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public bool Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((bool)(this.results[0]));
+            }
+        }
+    }
+    
+    public delegate void GetUserPwdCompletedEventHandler(object sender, GetUserPwdCompletedEventArgs e);
+    
+    public partial class GetUserPwdCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetUserPwdCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        public string Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((string)(this.results[0]));
+            }
+        }
+    }
+    
     public delegate void SeachJobInfoCompletedEventHandler(object sender, SeachJobInfoCompletedEventArgs e);
     
     public partial class SeachJobInfoCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
@@ -771,9 +828,6 @@ namespace VELNOLIA.ServiceJob {
     public delegate void DeleteResumeCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void UpdateTemplateCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void UpdateEmailCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GetUserPwdCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void GetUsersInfoCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
-    public delegate void AnswersareRightCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void CreateJobHistoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void DeleteJobHistoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);
     public delegate void UpdateJobHistoryCompletedEventHandler(object sender, System.ComponentModel.AsyncCompletedEventArgs e);

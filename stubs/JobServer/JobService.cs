@@ -77,12 +77,14 @@ namespace JobServer
         static readonly List<Tuple<int, string, byte[]>> Files = new List<Tuple<int, string, byte[]>>();
         static readonly List<string[]> Errors = new List<string[]>();
         static readonly List<string> FreeNames = new List<string>();
+        static readonly HashSet<int> Answered = new HashSet<int>();
         static int nextId = 1000;
 
         public static readonly Dictionary<string, Func<Req, object>> Ops = new Dictionary<string, Func<Req, object>>
         {
             { "Login", Login }, { "isexist", IsExist }, { "GetGID", GetGID }, { "CreateUser", CreateUser },
             { "GetID", GetID }, { "GetState", GetState }, { "Heartbeat", Heartbeat }, { "GetTopThree", GetTopThree },
+            { "GetUsersInfo", GetUsersInfo }, { "AnswersareRight", AnswersareRight }, { "GetUserPwd", GetUserPwd },
             { "UpdatePwd", UpdatePwd }, { "UpdateQuestion", UpdateQuestion }, { "CheckUpgrade", r => true },
             { "AutoUpgrade", r => null }, { "UpLoadError", UpLoadError },
             { "SeachJobInfoFirst", SeachJobInfoFirst }, { "SeachJobInfo", SeachJobInfo }, { "JobInfoDetails", JobInfoDetails },
@@ -284,6 +286,35 @@ namespace JobServer
             if (q == null || q.Length < 6) throw new Fault("密保问题不完整");
             for (int i = 0; i < 3; i++) { a.Questions[i] = q[2 * i]; a.Answers[i] = new Secret(q[2 * i + 1], "YOUR_ANSWER_KEY"); }
             return "0";
+        }
+
+        static Account ById(string id) { return Accounts.FirstOrDefault(a => a.Id.ToString() == id); }
+
+        /// <summary>Password recovery, step two: the account's three questions, separated by "|".</summary>
+        static object GetUsersInfo(Req r)
+        {
+            Account a = ById(r.S("userid", 0));
+            if (a == null) throw new Fault("用户不存在");
+            return string.Join("|", a.Questions);
+        }
+
+        /// <summary>answer: the three answers, each EnCrypto(answer,"Q"). Right ones let GetUserPwd answer once.</summary>
+        static object AnswersareRight(Req r)
+        {
+            Account a = ById(r.S("userid", 0));
+            string[] q = r.A("answer", 1);
+            if (a == null || q == null || q.Length < 3) return false;
+            for (int i = 0; i < 3; i++) if (a.Answers[i] == null || Dec(q[i], "Q") != a.Answers[i].Plain) return false;
+            Answered.Add(a.Id);
+            return true;
+        }
+
+        /// <summary>The password in plain text, only after AnswersareRight accepted the answers.</summary>
+        static object GetUserPwd(Req r)
+        {
+            Account a = ById(r.S("userid", 0));
+            if (a == null || !Answered.Remove(a.Id)) throw new Fault("密保答案未验证");
+            return a.Pwd.Plain;
         }
 
         static object UpLoadError(Req r)

@@ -299,5 +299,30 @@ namespace VELNOLIA.Tests
                 Assert.Equal(email, Program.Email);
             }));
         }
+
+        [Fact]
+        public void Password_recovery_refuses_a_wrong_answer_and_shows_the_password_for_the_right_ones()
+        {
+            string name = NewAccount();
+            string id = new JobService().GetID(name);
+            Ui.Run(() =>
+            {
+                using (ForgetPasswd2 d = new ForgetPasswd2 { forgetnameid = id })
+                {
+                    d.Show();
+                    Ui.Until(() => Ui.Find<Button>(d, "btnOK").Enabled);
+                    Assert.Equal("q3", Ui.Find<Label>(d, "lblQuestion3").Text);
+                    string[] answers = { "a1", "a2", "a2" };
+                    for (int i = 0; i < 3; i++) Ui.Find<TextBox>(d, "txtAnswer" + (i + 1)).Text = answers[i];
+                    Ui.Find<Button>(d, "btnOK").PerformClick();
+                    Ui.Until(() => Ui.Messages.Any(m => m.Contains("密保答案不正确！")));
+                    Assert.Equal("", Ui.Find<Label>(d, "lblPwd").Text);
+                    Ui.Find<TextBox>(d, "txtAnswer3").Text = "a3";
+                    Ui.Find<Button>(d, "btnOK").PerformClick();
+                    Ui.Until(() => Ui.Find<Label>(d, "lblPwd").Text != "");
+                    Assert.Equal("您的密码：" + Pwd, Ui.Find<Label>(d, "lblPwd").Text);
+                }
+            });
+        }
     }
 }
