@@ -50,6 +50,7 @@ namespace VELNOLIA.Tests
                         Program.UserID = Program.UserName = "LocalSystem";
                         Program.State = null;
                         MainForm.intFlag = 0;
+                        MainForm.currentUC = null;
                         Messages.Clear();
                         OnDialog = null;
                         watcher = new System.Windows.Forms.Timer { Interval = 50 };
