@@ -862,10 +862,10 @@ namespace VELNOLIA.Middle
                 switch (intFlag)
                 {
                     case 1: DeleteResume_UserMessage(Rid); break;
-                    case 2: DeleteResume_Education(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
+                    case 2: foreach (string id in strReturn.Substring(strReturn.LastIndexOf(':') + 1).Split(',')) DeleteResume_Education(id); break;
                     case 3: DeleteResume_Intention(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
                     case 4: DeleteResume_Language(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
-                    case 5: DeleteResume_Work(strReturn.Substring(strReturn.LastIndexOf(':') + 1)); break;
+                    case 5: foreach (string id in strReturn.Substring(strReturn.LastIndexOf(':') + 1).Split(',')) DeleteResume_Work(id); break;
                 }
                 bool flag = AddResume(Resume, strReturn);
                 if (flag)

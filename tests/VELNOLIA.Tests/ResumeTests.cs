@@ -123,7 +123,7 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
-        public void Editing_the_second_of_two_education_entries_changes_only_its_row()
+        public void Editing_one_or_both_of_two_education_entries_replaces_just_those_rows()
         {
             OnResumePage(page =>
             {
@@ -136,6 +136,12 @@ namespace VELNOLIA.Tests
 
                 Assert.Contains("简历更改成功！", Ui.Messages.Last());
                 Assert.Equal(new object[] { "北京大学", "复旦大学" }, Local("Resume_Education order by ID").Rows.Cast<DataRow>().Select(row => row["SchoolName"]));
+
+                // Both entries changed in one save: the reply names two ids, and both rows are replaced.
+                Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
+                OnNewResume(r => { ((EducationUC)r.panel_edu.Controls[0]).textBox1.Text = "南京大学"; ((EducationUC)r.panel_edu.Controls[1]).textBox1.Text = "浙江大学"; }, null, "kryptonButton9_Click");
+                Ui.Call(page, "btnEdit_Click", page, EventArgs.Empty);
+                Assert.Equal(new object[] { "南京大学", "浙江大学" }, Local("Resume_Education order by ID").Rows.Cast<DataRow>().Select(row => row["SchoolName"]));
             });
         }
 
