@@ -2,12 +2,12 @@ using System;
 using System.Collections.Generic;
 using System.Configuration;
 using System.Data;
-using System.Data.OleDb;
 using System.IO;
 using System.Net;
 using System.Net.Configuration;
 using System.Net.Mail;
 using System.Windows.Forms;
+using VELNOLIA.Middle;
 using VELNOLIA.ServiceJob;
 
 namespace VELNOLIA
@@ -152,20 +152,11 @@ namespace VELNOLIA
                 item.SubItems.Add(dr[3].ToString());
                 lvwJobs.Items.Add(item);
             }
-            OleDbConnection con = new GetConnection().OledCon();
-            try
-            {
-                con.Open();
-                OleDbCommand cmd = new OleDbCommand("select [ID],[Temp1] from [Resume_UserMessage] where [UserID]=?", con);
-                cmd.Parameters.AddWithValue("?", Program.UserID);
-                DataTable dt = new DataTable();
-                new OleDbDataAdapter(cmd).Fill(dt);
-                cboResume.DisplayMember = "Temp1";//简历名称
-                cboResume.ValueMember = "ID";
-                cboResume.DataSource = dt;
-            }
-            catch (Exception) { }
-            finally { con.Close(); }
+            DataTable dt = new ResumeCS().Search(Program.UserID, "[UserID]", "[Resume_UserMessage]", "[ID],[Temp1]");
+            if (dt == null) return;
+            cboResume.DisplayMember = "Temp1";//简历名称
+            cboResume.ValueMember = "ID";
+            cboResume.DataSource = dt;
         }
 
         /// <summary>

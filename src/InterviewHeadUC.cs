@@ -1,6 +1,7 @@
 using System;
-using System.Data.OleDb;
+using System.Data;
 using System.Windows.Forms;
+using VELNOLIA.Middle;
 
 namespace VELNOLIA
 {
@@ -86,26 +87,15 @@ namespace VELNOLIA
         /// </summary>
         private void ShowCounselors()
         {
-            OleDbConnection con = new GetConnection().OledCon();
-            try
+            DataTable dt = new ResumeCS().Search(Program.UserID, "UserID", "tb_Counselors", "[Date],Adviser,KeyWord,Descriptor,ServerName");
+            if (dt == null) return;
+            foreach (DataRow row in dt.Rows)
             {
-                con.Open();
-                OleDbCommand cmd = new OleDbCommand("select [Date],Adviser,KeyWord,Descriptor,ServerName from tb_Counselors where UserID=?", con);
-                cmd.Parameters.AddWithValue("?", Program.UserID);
-                OleDbDataReader dr = cmd.ExecuteReader();
-                while (dr.Read())
-                {
-                    ListViewItem item = new ListViewItem(dr[0].ToString());
-                    item.SubItems.Add(dr[1].ToString());
-                    item.SubItems.Add(dr[2].ToString());
-                    item.SubItems.Add(dr[3].ToString());
-                    item.SubItems.Add(dr[4].ToString());
-                    lvwInterview.Items.Add(item);
-                }
-                dr.Close();
+                ListViewItem item = new ListViewItem(row[0].ToString());
+                for (int i = 1; i < dt.Columns.Count; i++)
+                    item.SubItems.Add(row[i].ToString());
+                lvwInterview.Items.Add(item);
             }
-            catch (Exception) { }
-            finally { con.Close(); }
         }
 
         /// <summary>

@@ -1,7 +1,8 @@
 using System;
 using System.Collections.Generic;
-using System.Data.OleDb;
+using System.Data;
 using System.Windows.Forms;
+using VELNOLIA.Middle;
 
 namespace VELNOLIA
 {
@@ -87,30 +88,21 @@ namespace VELNOLIA
         private List<enJobHistory> GetJobHistory()
         {
             List<enJobHistory> lst = new List<enJobHistory>();
-            OleDbConnection con = new GetConnection().OledCon();
-            try
+            DataTable dt = new ResumeCS().Search(Program.UserID, "[USERID]", "[My_Position]", "[POSITION_NO],[USERID],[COMPANY_NAME],[POSITION_NAME],[PROVINCE_NAME],[UPDATE_DATE]");
+            if (dt == null) return lst;
+            foreach (DataRow row in dt.Rows)
             {
-                con.Open();
-                OleDbCommand cmd = new OleDbCommand("select [POSITION_NO],[USERID],[COMPANY_NAME],[POSITION_NAME],[PROVINCE_NAME],[UPDATE_DATE] from [My_Position] where [USERID]=?", con);
-                cmd.Parameters.AddWithValue("?", Program.UserID);
-                OleDbDataReader dr = cmd.ExecuteReader();
-                while (dr.Read())
-                {
-                    enJobHistory job = new enJobHistory();
-                    int number;
-                    DateTime date;
-                    if (int.TryParse(dr[0].ToString(), out number)) job.ID = number;
-                    if (int.TryParse(dr[1].ToString(), out number)) job.UserID = number;
-                    job.CompanyName = dr[2].ToString();
-                    job.JobName = dr[3].ToString();
-                    job.City = dr[4].ToString();
-                    if (DateTime.TryParse(dr[5].ToString(), out date)) job.PublishTime = date;
-                    lst.Add(job);
-                }
-                dr.Close();
+                enJobHistory job = new enJobHistory();
+                int number;
+                DateTime date;
+                if (int.TryParse(row[0].ToString(), out number)) job.ID = number;
+                if (int.TryParse(row[1].ToString(), out number)) job.UserID = number;
+                job.CompanyName = row[2].ToString();
+                job.JobName = row[3].ToString();
+                job.City = row[4].ToString();
+                if (DateTime.TryParse(row[5].ToString(), out date)) job.PublishTime = date;
+                lst.Add(job);
             }
-            catch (Exception) { }
-            finally { con.Close(); }
             return lst;
         }
     }

@@ -1,6 +1,7 @@
 using System;
-using System.Data.OleDb;
+using System.Data;
 using System.Windows.Forms;
+using VELNOLIA.Middle;
 
 namespace VELNOLIA
 {
@@ -18,25 +19,15 @@ namespace VELNOLIA
         public MyFavoritesUC()
         {
             InitializeComponent();
-            OleDbConnection con = new GetConnection().OledCon();
-            try
+            DataTable dt = new ResumeCS().Search(Program.UserID, "[USERID]", "[My_Favorites]", "[POSITION_NAME],[COMPANY_NAME],[PROVINCE_NAME],[UPDATE_DATE]");
+            if (dt == null) return;
+            foreach (DataRow row in dt.Rows)
             {
-                con.Open();
-                OleDbCommand cmd = new OleDbCommand("select [POSITION_NAME],[COMPANY_NAME],[PROVINCE_NAME],[UPDATE_DATE] from [My_Favorites] where [USERID]=?", con);
-                cmd.Parameters.AddWithValue("?", Program.UserID);
-                OleDbDataReader dr = cmd.ExecuteReader();
-                while (dr.Read())
-                {
-                    ListViewItem item = new ListViewItem(dr[0].ToString());
-                    item.SubItems.Add(dr[1].ToString());
-                    item.SubItems.Add(dr[2].ToString());
-                    item.SubItems.Add(dr[3].ToString());
-                    lvwFavorites.Items.Add(item);
-                }
-                dr.Close();
+                ListViewItem item = new ListViewItem(row[0].ToString());
+                for (int i = 1; i < dt.Columns.Count; i++)
+                    item.SubItems.Add(row[i].ToString());
+                lvwFavorites.Items.Add(item);
             }
-            catch (Exception) { }
-            finally { con.Close(); }
         }
 
         private void InitializeComponent()
