@@ -422,8 +422,16 @@ namespace VELNOLIA.UserControls.SearchUC
 
         public void picHanghead1_Click(object sender, EventArgs e)
         {
+            currentUC = ShowPositionSearch(this.Parent) ?? currentUC;
+        }
+
+        /// <summary>
+        /// 回到职位搜索页面：显示 parent 中的 PositionSearchUC、隐藏其余页面；没有时新建并返回它
+        /// </summary>
+        public static UserControl ShowPositionSearch(Control parent)
+        {
             bool flg = false;
-            foreach (Control ctl in this.Parent.Controls)
+            foreach (Control ctl in parent.Controls)
             {
                 if (ctl.Name == "PositionSearchUC")
                 {
@@ -442,12 +450,13 @@ namespace VELNOLIA.UserControls.SearchUC
             }
             if (!flg)
             {
-                currentUC = new PositionSearchUC();
-                currentUC.Dock = DockStyle.Fill;
-                this.Parent.Controls.Add(currentUC);
-                currentUC.Visible = true;
+                UserControl uc = new PositionSearchUC();
+                uc.Dock = DockStyle.Fill;
+                parent.Controls.Add(uc);
+                uc.Visible = true;
+                return uc;
             }
-            
+            return null;
         }
 
         private void pictureBox1_MouseDown(object sender, MouseEventArgs e)

@@ -65,30 +65,7 @@ namespace VELNOLIA.UserControls.SearchUC
         /// </summary>
         public void picHanghead1_Click(object sender, EventArgs e)
         {
-            bool flg = false;
-            foreach (Control ctl in this.Parent.Controls)
-            {
-                if (ctl.Name == "PositionSearchUC")
-                {
-                    ctl.Visible = true;
-                    ((PositionSearchUC)ctl).pnlMyJobsearch.Visible = false;
-                    ((PositionSearchUC)ctl).pnlNewAttention.Visible = false;
-                    ((PositionSearchUC)ctl).pnlNewJobsearch.Visible = false;
-                    ((PositionSearchUC)ctl).blnFirstclick1 = true;
-                    ((PositionSearchUC)ctl).blnFirstclick2 = true;
-                    ((PositionSearchUC)ctl).blnFirstclick3 = true;
-                    flg = true;
-                }
-                else
-                    ctl.Visible = false;
-            }
-            if (!flg)
-            {
-                PositionSearchUC positionSearchUC = new PositionSearchUC();
-                positionSearchUC.Dock = DockStyle.Fill;
-                this.Parent.Controls.Add(positionSearchUC);
-                positionSearchUC.Visible = true;
-            }
+            MyJobAttentionUC.ShowPositionSearch(this.Parent);
         }
 
         /// <summary>
