@@ -156,9 +156,7 @@ namespace VELNOLIA.Tests
         /// first) and the Login dialog.</summary>
         static void LogIn(MainForm f, string link = "lblLogin_LinkClicked")
         {
-            Ui.AnswerLogin("jobseeker01", "seekjob01");
-            Ui.Call(f, link, f, null);
-            Ui.OnDialog = null;
+            Ui.LogIn(f, "jobseeker01", "seekjob01", link: link);
             Assert.Equal("jobseeker01", Program.UserName);
         }
     }

@@ -198,11 +198,11 @@ namespace VELNOLIA.Tests
             return name;
         }
 
-        /// <summary>Logs in through the main window's "登陆" link (MainForm.lblLogin_LinkClicked) and the Login dialog.</summary>
-        public static void LogIn(MainForm f, string user, string pwd, bool remember = false)
+        /// <summary>Logs in through the main window's "登陆" link (MainForm.lblLogin_LinkClicked, or the one named) and the Login dialog.</summary>
+        public static void LogIn(MainForm f, string user, string pwd, bool remember = false, string link = "lblLogin_LinkClicked")
         {
             AnswerLogin(user, pwd, remember);
-            Call(f, "lblLogin_LinkClicked", f, null);
+            Call(f, link, f, null);
             OnDialog = null;
         }
     }
