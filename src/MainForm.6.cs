@@ -74,6 +74,8 @@ namespace VELNOLIA
                // else logs in.
                Program.dtblMyjobAttention.Clear();
                Program.dtblSearchhistoryConditions.Clear();
+               Program.bolFlagMySearch = Program.bolFlagMyCollection = Program.bolFlagMyPosition = false;
+               Program.bolFlagMyInterview = Program.bolFlagMyResume = Program.bolFlagCivil = false;
                // Re-login goes through the same Login dialog as a first login. The steps below
                // mirror lblLogin_LinkClicked.
                VELNOLIA.Forms.Entrance.Login frm = new VELNOLIA.Forms.Entrance.Login();
@@ -358,8 +360,8 @@ namespace VELNOLIA
                 {
                     MessageBox.Show("请查看用户是否成功登陆，网络是否链接以及服务器是否链接！");
                 }
-                // These flags are not reset here, unlike in lblReLogin_LinkClicked. A section is
-                // compared only if its flag is still false.
+                // The flags were reset when the user logged out (lblReLogin_LinkClicked). A section
+                // is compared only if its flag is still false.
                 if (!Program.bolFlagMyResume)
                 {
                     Contrast2();
