@@ -13,13 +13,11 @@ namespace VELNOLIA
         private ListView lvwFavorites;
         private ColumnHeader colJobName;
         private ColumnHeader colCompanyName;
-        private ColumnHeader colCity;
-        private ColumnHeader colUpdateDate;
 
         public MyFavoritesUC()
         {
             InitializeComponent();
-            DataTable dt = new ResumeCS().Search(Program.UserID, "[USERID]", "[My_Favorites]", "[POSITION_NAME],[COMPANY_NAME],[PROVINCE_NAME],[UPDATE_DATE]");
+            DataTable dt = new ResumeCS().Search(Program.UserID, "[USERID]", "[My_Favorites]", "[POSITION_NAME],[COMPANY_NAME]");
             if (dt == null) return;
             foreach (DataRow row in dt.Rows)
             {
@@ -35,17 +33,13 @@ namespace VELNOLIA
             this.lvwFavorites = new System.Windows.Forms.ListView();
             this.colJobName = new System.Windows.Forms.ColumnHeader();
             this.colCompanyName = new System.Windows.Forms.ColumnHeader();
-            this.colCity = new System.Windows.Forms.ColumnHeader();
-            this.colUpdateDate = new System.Windows.Forms.ColumnHeader();
             this.SuspendLayout();
             // 
             // lvwFavorites
             // 
             this.lvwFavorites.Columns.AddRange(new System.Windows.Forms.ColumnHeader[] {
             this.colJobName,
-            this.colCompanyName,
-            this.colCity,
-            this.colUpdateDate});
+            this.colCompanyName});
             this.lvwFavorites.Dock = System.Windows.Forms.DockStyle.Fill;
             this.lvwFavorites.FullRowSelect = true;
             this.lvwFavorites.MultiSelect = false;
@@ -63,22 +57,13 @@ namespace VELNOLIA
             this.colCompanyName.Text = "公司名称";
             this.colCompanyName.Width = 220;
             // 
-            // colCity
-            // 
-            this.colCity.Text = "地区";
-            this.colCity.Width = 100;
-            // 
-            // colUpdateDate
-            // 
-            this.colUpdateDate.Text = "更新日期";
-            this.colUpdateDate.Width = 100;
-            // 
             // MyFavoritesUC
             // 
             this.Controls.Add(this.lvwFavorites);
             this.Name = "MyFavoritesUC";
             this.Size = new System.Drawing.Size(696, 431);
             this.ResumeLayout(false);
+            this.PerformLayout();
         }
     }
 }

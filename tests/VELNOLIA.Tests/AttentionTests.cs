@@ -162,7 +162,7 @@ namespace VELNOLIA.Tests
                 Ui.Until(() => Program.bolFlagMyCollection);
                 f.picCollection_Click(f, EventArgs.Empty);
                 ListView list = Ui.Find<ListView>(MainForm.currentUC, "lvwFavorites");
-                Assert.Equal(new[] { "网页设计师|广州星河网络传媒有限公司|广东" }, list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text + "|" + i.SubItems[2].Text));
+                Assert.Equal(new[] { "网页设计师|广州星河网络传媒有限公司" }, list.Items.Cast<ListViewItem>().Select(i => i.Text + "|" + i.SubItems[1].Text));
             }));
         }
 

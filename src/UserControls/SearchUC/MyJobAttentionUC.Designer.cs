@@ -781,7 +781,7 @@ namespace VELNOLIA.UserControls.SearchUC
             this.llblSettingItems.LinkColor = System.Drawing.Color.DarkOrange;
             this.llblSettingItems.Location = new System.Drawing.Point(116, 260);
             this.llblSettingItems.Name = "llblSettingItems";
-            this.llblSettingItems.Size = new System.Drawing.Size(55, 12);
+            this.llblSettingItems.Size = new System.Drawing.Size(55, 16);
             this.llblSettingItems.TabIndex = 15;
             this.llblSettingItems.TabStop = true;
             this.llblSettingItems.Text = "更多设置";
