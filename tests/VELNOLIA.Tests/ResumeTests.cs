@@ -59,6 +59,14 @@ namespace VELNOLIA.Tests
             r.panel_work.Controls.OfType<WorkexperienceUC>().Single().textBox1.Text = "深圳云数科技有限公司";
         }
 
+        /// <summary>Sets the work entry's begin and end years where given; returns the years it shows.</summary>
+        static string[] WorkYears(NewResume r, string begin, string end)
+        {
+            WorkexperienceUC work = r.panel_work.Controls.OfType<WorkexperienceUC>().Single();
+            if (begin != null) { work.comboBox1.Text = begin; work.comboBox4.Text = end; }
+            return new[] { work.comboBox1.Text, work.comboBox4.Text };
+        }
+
         static DataTable Local(string table)
         {
             return new DataBaseConnection().GetDataTable("select * from " + table);
@@ -105,12 +113,14 @@ namespace VELNOLIA.Tests
         {
             OnResumePage(page =>
             {
-                OnNewResume(FillResume, null, "kryptonButton9_Click");
+                OnNewResume(r => { FillResume(r); WorkYears(r, "2019", "2021"); }, null, "kryptonButton9_Click");
                 page.linkLabel1_LinkClicked(page, null);
                 Ui.Find<ListView>(page, "lvResume").Items[0].Selected = true;
 
-                OnNewResume(r => { }, null, "kryptonButton9_Click");
+                string[] years = null;
+                OnNewResume(r => years = WorkYears(r, null, null), null, "kryptonButton9_Click");
                 Ui.Call(page, "btnEdit_Click", page, EventArgs.Empty);
+                Assert.Equal(new[] { "2019", "2021" }, years);
                 Assert.Contains("您并没有修改任何信息！", Ui.Messages.Last());
 
                 OnNewResume(r => r.txt_mobile.Text = "13900000000", null, "kryptonButton9_Click");

@@ -287,6 +287,17 @@ namespace VELNOLIA.Forms.Manage.Resume
                 cbox_provence.SelectedIndex = 0;
             }
         }
+
+        /// <summary>
+        /// 滚动范围取各栏高度之和：Mono 在停靠各栏之前就量出滚动范围，打开时和添加、删除经历后都会短一截
+        /// </summary>
+        private void Sections_SizeChanged(object sender, EventArgs e)
+        {
+            int height = 0;
+            foreach (Control c in pnlBody.Controls)
+                height += c.Height;
+            pnlBody.AutoScrollMinSize = new Size(0, height);
+        }
         #endregion
 
         #region 关闭窗体

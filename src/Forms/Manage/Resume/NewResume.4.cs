@@ -58,7 +58,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                         else
                         {
                             //如果简历头像已存在服务器
-                            strName = pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf('\\') + 1);
+                            strName = pictureBox1.ImageLocation.Substring(pictureBox1.ImageLocation.LastIndexOf('/') + 1);
                         }
                         #endregion
                     }

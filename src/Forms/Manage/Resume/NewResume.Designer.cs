@@ -248,6 +248,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlBottom.Controls.Add(this.btnScan);
             this.pnlBottom.Controls.Add(this.kryptonButton9);
             this.pnlBottom.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlBottom.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnlBottom.Name = "pnlBottom";
             this.pnlBottom.Size = new System.Drawing.Size(803, 50);
             this.pnlBottom.TabIndex = 0;
@@ -275,6 +276,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnl4.Controls.Add(this.label30);
             this.pnl4.Controls.Add(this.textBox1);
             this.pnl4.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl4.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnl4.Name = "pnl4";
             this.pnl4.Size = new System.Drawing.Size(803, 200);
             this.pnl4.TabIndex = 1;
@@ -303,6 +305,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnl1.Controls.Add(this.kryptonLabel29);
             this.pnl1.Controls.Add(this.richTextBox1);
             this.pnl1.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnl1.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnl1.Name = "pnl1";
             this.pnl1.Size = new System.Drawing.Size(803, 350);
             this.pnl1.TabIndex = 2;
@@ -312,6 +315,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlWork.Controls.Add(this.panel_work);
             this.pnlWork.Controls.Add(this.panel6);
             this.pnlWork.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlWork.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnlWork.Name = "pnlWork";
             this.pnlWork.Size = new System.Drawing.Size(803, 40);
             this.pnlWork.TabIndex = 3;
@@ -321,6 +325,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlEdu.Controls.Add(this.panel_edu);
             this.pnlEdu.Controls.Add(this.panel7);
             this.pnlEdu.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlEdu.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnlEdu.Name = "pnlEdu";
             this.pnlEdu.Size = new System.Drawing.Size(803, 40);
             this.pnlEdu.TabIndex = 4;
@@ -364,6 +369,7 @@ namespace VELNOLIA.Forms.Manage.Resume
             this.pnlTop.Controls.Add(this.btnUpLoad);
             this.pnlTop.Controls.Add(this.btnClear);
             this.pnlTop.Dock = System.Windows.Forms.DockStyle.Top;
+            this.pnlTop.SizeChanged += new System.EventHandler(this.Sections_SizeChanged);
             this.pnlTop.Name = "pnlTop";
             this.pnlTop.Size = new System.Drawing.Size(803, 310);
             this.pnlTop.TabIndex = 5;

@@ -1,6 +1,8 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.IO;
+using System.Net;
 using System.Windows.Forms;
 using VELNOLIA.Forms.Manage.Resume;
 using VELNOLIA.Middle;
@@ -98,9 +100,17 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             frm.cbox_workstate.Text = v[10];
             frm.txt_resumename.Text = v[11];
             frm.cbox_dots.Text = v[12];
-            //已上传的照片只记名称，保存时不再上传
+            //已上传的照片只记名称，从服务器的图片地址取到 ServerFile，保存时不再上传
             if (v[14] != @"resource\nan.jpg")
-                frm.pictureBox1.ImageLocation = Application.StartupPath + @"\ServerFile\" + v[14];
+            {
+                Directory.CreateDirectory(Application.StartupPath + "/ServerFile");
+                try
+                {
+                    new WebClient().DownloadFile(Program.strPictures + "UpLoadPictures/" + Program.UserID + "/" + v[14], Application.StartupPath + "/ServerFile/" + v[14]);
+                }
+                catch (WebException) { }
+                frm.pictureBox1.ImageLocation = Application.StartupPath + "/ServerFile/" + v[14];
+            }
             frm.lstOldUserMessage.AddRange(v);
 
             int n = 1;
@@ -128,14 +138,14 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             foreach (DataRow row in resumeCS.Search(rid, "ResumeID", "Resume_Work", "*").Rows)
             {
                 WorkexperienceUC work = new WorkexperienceUC();
-                AddEntry(frm.panel_work, frm.pnlWork, work);
                 //没有行业时存的是 int.MinValue
                 string industry = row["IndustryID"].ToString() == int.MinValue.ToString() ? "" : row["IndustryID"].ToString();
                 string[] wv = { row["BeginYear"].ToString(), row["BeginMonth"].ToString(), row["EndYear"].ToString(), row["EndMonth"].ToString(),
                     row["CompanyName"].ToString(), industry, row["CompanyScale"].ToString(), row["CompanyNature"].ToString(),
                     row["Departments"].ToString(), row["Jobs"].ToString(), row["Description"].ToString() };
-                //年份在工作经验加载时才填入
+                //年份在工作经验加载（放入已打开的窗体时立即加载）之后才填入
                 work.Load += delegate { work.comboBox1.Text = wv[0]; work.comboBox4.Text = wv[2]; };
+                AddEntry(frm.panel_work, frm.pnlWork, work);
                 work.comboBox2.Text = wv[1];
                 work.comboBox3.Text = wv[3];
                 work.textBox1.Text = wv[4];
