@@ -103,13 +103,14 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             //已上传的照片只记名称，从服务器的图片地址取到 ServerFile，保存时不再上传
             if (v[14] != @"resource\nan.jpg")
             {
-                Directory.CreateDirectory(Application.StartupPath + "/ServerFile");
+                string photo = Application.StartupPath + "/ServerFile/" + v[14];
+                Directory.CreateDirectory(Path.GetDirectoryName(photo));
                 try
                 {
-                    new WebClient().DownloadFile(Program.strPictures + "UpLoadPictures/" + Program.UserID + "/" + v[14], Application.StartupPath + "/ServerFile/" + v[14]);
+                    new WebClient().DownloadFile(Program.strPictures + "UpLoadPictures/" + Program.UserID + "/" + v[14], photo);
                 }
                 catch (WebException) { }
-                frm.pictureBox1.ImageLocation = Application.StartupPath + "/ServerFile/" + v[14];
+                frm.pictureBox1.ImageLocation = photo;
             }
             frm.lstOldUserMessage.AddRange(v);
 
