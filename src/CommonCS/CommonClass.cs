@@ -32,6 +32,9 @@ namespace CommonCS
             #region 将word转换为html
             Microsoft.Office.Interop.Word.Application wordApplication = new Microsoft.Office.Interop.Word.ApplicationClass();
             Type wordApplicationType = wordApplication.GetType();
+            object htmlFile = null;
+            try
+            {
             Object docs = wordApplication.Documents;
             Type docsType = docs.GetType();
             //打开文件
@@ -40,11 +43,9 @@ namespace CommonCS
 
             Type _doc = doc.GetType();
 
-            // Drops the last three characters of the path and appends "htm", so "C:\a\b.doc"
-            // becomes "C:\a\b.htm"; a four-letter extension such as ".docx" leaves a stray
-            // character ("b.dhtm"). Backslashes are then doubled before the path is passed to
-            // SaveAs and returned.
-            object htmlFile = (wordFileName.ToString().Substring(0, wordFileName.ToString().Length - 3) + "htm").Replace("\\", "\\\\");
+            // Replaces the extension with "htm", so "C:\a\b.doc" or "C:\a\b.docx" becomes
+            // "C:\a\b.htm"; the path is then passed to SaveAs and returned.
+            htmlFile = Path.ChangeExtension(wordFileName.ToString(), "htm");
 
             args = new object[] { htmlFile, Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatFilteredHTML };
 
@@ -53,7 +54,11 @@ namespace CommonCS
             //关闭文档
             _doc.InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, doc, null);
 
-            wordApplicationType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, wordApplication, null);
+            }
+            finally
+            {
+                wordApplicationType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, wordApplication, null);
+            }
 
             
             return htmlFile.ToString();
@@ -81,7 +86,7 @@ namespace CommonCS
             // opened for editing.
             File.Copy(dotpath, wordpath, true);
             //实例化Document类
-            Microsoft.Office.Interop.Word.Document wordDoc = new Microsoft.Office.Interop.Word.DocumentClass();
+            Microsoft.Office.Interop.Word.Document wordDoc = null;
              object wordpath1 = wordpath;
             //兼容不同版本的word/用于保存方法的参数
             object missingValue1 = System.Reflection.Missing.Value;
@@ -241,11 +246,12 @@ namespace CommonCS
             }
             catch (Exception)
             {
+                throw;
             }
             finally
             {
                 // Saving happens in finally, so a failure partway through still saves whatever was
-                // filled and quits Word; the empty catch hides the error from the caller.
+                // filled and quits Word; the catch passes the error on to the caller.
                 object saveChanges = true;
                 wordDoc.Close(ref saveChanges, ref missingValue1, ref missingValue1);
                 saveChanges = false;
