@@ -79,9 +79,19 @@ namespace VELNOLIA.Tests
             {
                 string photo = Path.Combine(Path.GetTempPath(), "resume_photo.png");
                 using (var bmp = new System.Drawing.Bitmap(90, 110)) bmp.Save(photo, System.Drawing.Imaging.ImageFormat.Png);
-                OnNewResume(FillResume, photo, "btnUpLoad_Click", "kryptonButton9_Click");
+                int regions = -1;
+                OnNewResume(r =>
+                {
+                    FillResume(r);
+                    Ui.Call(r, "btnAdd_Click", r, EventArgs.Empty);
+                    r.checkedListBox1.SetItemChecked(0, true);
+                    r.checkedListBox1.SetItemChecked(0, false);
+                    Ui.Pump(50);
+                    regions = r.checkedListBox1.Items.Count;
+                }, photo, "btnUpLoad_Click", "kryptonButton9_Click");
                 page.linkLabel1_LinkClicked(page, null);
 
+                Assert.Equal(0, regions);
                 Assert.Contains("保存简历成功", Ui.Messages.Last());
                 Assert.Equal("应届生简历", new JobService().GetTopThree(Program.UserID, Program.UserName, Program.UserPwd));
                 DataRow um = Local("Resume_UserMessage").Rows.Cast<DataRow>().Single();

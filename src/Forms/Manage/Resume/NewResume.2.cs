@@ -491,7 +491,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                 }
 
                 //显示到界面
-                pictureBox1.ImageLocation = ofd.FileName.Replace("\\", "/");
+                pictureBox1.ImageLocation = ofd.FileName;
                 pictureBox1.SizeMode = PictureBoxSizeMode.StretchImage;//填充
 
                 #region 复制并加到arr集合中
@@ -652,7 +652,10 @@ namespace VELNOLIA.Forms.Manage.Resume
                 // Unchecking an entry removes it from the target regions, which also frees a slot
                 // under the five-entry limit.
                 if (e.NewValue == CheckState.Unchecked)
-                    this.checkedListBox1.Items.RemoveAt(e.Index);
+                {
+                    object item = this.checkedListBox1.Items[e.Index];
+                    this.BeginInvoke((MethodInvoker)delegate { this.checkedListBox1.Items.Remove(item); });
+                }
             }
             catch (Exception)
             {
