@@ -270,6 +270,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     }
                     catch (Exception)
                     {
+                        timer1.Enabled = false;
                         MessageBoxEx.Show("简历所对应的Word文档被删除，无法生成简历");
                     }
                 }
@@ -284,6 +285,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     }
                     catch (Exception)
                     {
+                        timer1.Enabled = false;
                         MessageBoxEx.Show("简历违法或简历数据封装出错");
                     }
                 }
