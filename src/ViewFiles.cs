@@ -85,8 +85,12 @@ namespace VELNOLIA
             Graphics g = Graphics.FromImage(bmp);
             g.Clear(Color.Transparent);
             g.DrawImage(sourceImg, destRect);
+            g.Dispose();
+            sourceImg.Dispose();
             picClose.SizeMode = PictureBoxSizeMode.Normal;
+            Image oldImage = picClose.Image;
             picClose.Image = bmp;
+            if (oldImage != null) oldImage.Dispose();
         }
         private void picClose_MouseLeave(object sender, EventArgs e)
         {
@@ -138,8 +142,12 @@ namespace VELNOLIA
             Graphics g = Graphics.FromImage(bmp);
             g.Clear(Color.Transparent);
             g.DrawImage(sourceImg, destRect);
+            g.Dispose();
+            sourceImg.Dispose();
             picMax.SizeMode = PictureBoxSizeMode.Normal;
+            Image oldImage = picMax.Image;
             picMax.Image = bmp;
+            if (oldImage != null) oldImage.Dispose();
         }
         private void picMax_MouseLeave(object sender, EventArgs e)
         {
@@ -195,8 +203,12 @@ namespace VELNOLIA
             Graphics g = Graphics.FromImage(bmp);
             g.Clear(Color.Transparent);
             g.DrawImage(sourceImg, destRect);
+            g.Dispose();
+            sourceImg.Dispose();
             picMin.SizeMode = PictureBoxSizeMode.Normal;
+            Image oldImage = picMin.Image;
             picMin.Image = bmp;
+            if (oldImage != null) oldImage.Dispose();
         }
         private void picMin_MouseUp(object sender, MouseEventArgs e)
         {

@@ -128,8 +128,12 @@ namespace VELNOLIA.Forms.OtherFrms
             Graphics g = Graphics.FromImage(bm1);
             g.Clear(Color.Transparent);
             g.DrawImage(image, recct);
+            g.Dispose();
+            image.Dispose();
             picColsebtn.SizeMode = PictureBoxSizeMode.Normal;
+            Image oldImage = picColsebtn.Image;
             picColsebtn.Image = bm1;
+            if (oldImage != null) oldImage.Dispose();
         }
 
         private void picColsebtn_MouseLeave(object sender, EventArgs e)
@@ -186,8 +190,12 @@ namespace VELNOLIA.Forms.OtherFrms
             Graphics g = Graphics.FromImage(bm1);
             g.Clear(Color.Transparent);
             g.DrawImage(image, recct);
+            g.Dispose();
+            image.Dispose();
             picMinbtn.SizeMode = PictureBoxSizeMode.Normal;
+            Image oldImage = picMinbtn.Image;
             picMinbtn.Image = bm1;
+            if (oldImage != null) oldImage.Dispose();
         }
 
         private void picMinbtn_MouseDown(object sender, MouseEventArgs e)
