@@ -97,9 +97,9 @@ namespace VELNOLIA.Forms.PositionSearch
             {
                 if (con.State == ConnectionState.Open)
                     con.Close();
+                return;
             }
-            // If the query throws, the exception is swallowed and this loop still runs on whatever
-            // the DataSet holds.
+            // If the query throws, the city list is left empty and no city is chosen.
             for (int i = 0; i < ds.Tables[0].Rows.Count; i++)
             {
                 cbox_city.Items.Add(ds.Tables[0].Rows[i][0].ToString());
@@ -504,8 +504,8 @@ namespace VELNOLIA.Forms.PositionSearch
         {
             try
             {
-                // The inner catch reports the error to the service; any failure while reporting is
-                // ignored. The outer catch shows a generic message.
+                // The inner catch reports the error to the service (any failure while reporting is
+                // ignored) and passes it on. The outer catch shows a generic message.
                 try
                 { 
                     if(this.txt_searchname.Text==string.Empty)
@@ -618,6 +618,7 @@ namespace VELNOLIA.Forms.PositionSearch
                     catch (Exception)
                     {
                     }
+                    throw;
                 }
             }
             catch (Exception)

@@ -635,6 +635,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                 {
                     tDbConnection.Close();
                 }
+                return;
             }
             //市
             for (int i = 0; i < tDbDataSet.Tables[0].Rows.Count; i++)
