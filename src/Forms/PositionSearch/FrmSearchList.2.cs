@@ -320,7 +320,20 @@ namespace VELNOLIA.Forms.PositionSearch
             DataTable dataTable = new DataTable();
             foreach (string column in new string[] { "id", "职位", "单位名称", "hidunitName", "工作地点", "招聘人数", "截至日期", "工作年限", "学历要求", "薪资要求", "加入收藏夹" })
                 dataTable.Columns.Add(column);
-            String jobInfoResult = e.Result;
+            String jobInfoResult = "";
+            try
+            {
+                jobInfoResult = e.Result;
+            }
+            catch (Exception ex)
+            {
+                MessageBoxEx.Show(Program.strNewWebservice_LodErr);
+                this.btnSearchInResults.Enabled = true;
+                this.btnResearch.Enabled = true;
+                this.btnDeleteInResult.Enabled = true;
+                this.tvwList.Enabled = true;
+                return;
+            }
             XmlDocument analysisXmlDoc = new XmlDocument();
             analysisXmlDoc.LoadXml(jobInfoResult);
             // An empty "allvacancys" element sets the total to zero, so the page count below

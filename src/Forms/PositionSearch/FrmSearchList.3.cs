@@ -310,7 +310,20 @@ namespace VELNOLIA.Forms.PositionSearch
             foreach (string column in new string[] { "rId", "Tit", "ComName", "Sal", "Exp", "Edu", "City", "Dte", "ComType", "Rec", "rSelected" })
                 dtbl.Columns.Add(column);
 
-            string s = e.Result;
+            string s = "";
+            try
+            {
+                s = e.Result;
+            }
+            catch (Exception)
+            {
+                MessageBoxEx.Show(Program.strNewWebservice_LodErr);
+                btnSearchInResults.Enabled = true;
+                btnResearch.Enabled = true;
+                btnDeleteInResult.Enabled = true;
+                tvwList.Enabled = true;
+                return;
+            }
 
             XmlDocument xmlDoc = new XmlDocument();
             xmlDoc.LoadXml(s);
