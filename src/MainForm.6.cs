@@ -637,6 +637,7 @@ namespace VELNOLIA
                 this.TopMost = true;
                 frm.TopMost = true;
                 frm.ShowDialog();
+                this.TopMost = false;
             }
         }
         private void MainForm_KeyDown(object sender, KeyEventArgs e)

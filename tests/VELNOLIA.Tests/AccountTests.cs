@@ -208,6 +208,7 @@ namespace VELNOLIA.Tests
                 };
                 Ui.Call(f, "llblNewTeacher_LinkClicked", f, null);
                 Assert.True(opened);
+                Assert.False(f.TopMost);
             }));
         }
 
