@@ -660,7 +660,7 @@ namespace VELNOLIA.Middle
                         //加入最新的时间
                         lisResume_UserMessage[0].SubmitTime = DateTime.Parse(ReturnMsg[0]);
                         lisResume_UserMessage[0].ID = int.Parse(strRid);
-                        AddResume_UserMessage(lisResume_UserMessage[0]);
+                        msg1.Add(AddResume_UserMessage(lisResume_UserMessage[0]));
                     }
 
 
@@ -700,7 +700,7 @@ namespace VELNOLIA.Middle
                         msg4.Add(AddResume_Work(lisResume_Work[j]));
                     }
 
-                    flag = true;
+                    flag = AllAdded(msg1) && AllAdded(msg2) && AllAdded(msg3) && AllAdded(msg4);
                 }
                 else
                     flag = false;
@@ -712,6 +712,20 @@ namespace VELNOLIA.Middle
             return flag;
         }
         #endregion
+
+        /// <summary>
+        /// 判断添加结果是否都为受影响的行数
+        /// </summary>
+        private bool AllAdded(List<string> msgs)
+        {
+            int n;
+            foreach (string m in msgs)
+            {
+                if (!int.TryParse(m, out n))
+                    return false;
+            }
+            return true;
+        }
 
         #region 删除的简历的某个模块
         /// <summary>
@@ -895,11 +909,13 @@ namespace VELNOLIA.Middle
                 string strsearch = @"select * from " + Tablename + " where " + Colname + "=?";
                 this.oledcmd = new OleDbCommand(strsearch, this.oledCon);
                 AddParameter(Rid);
-                this.oleRed = this.oledcmd.ExecuteReader();
+                this.oleRed = this.oledcmd.ExecuteReader(CommandBehavior.CloseConnection);
                 return this.oleRed;
             }
             catch (Exception)
             {
+                if (this.oledCon != null && this.oledCon.State == ConnectionState.Open)
+                    this.oledCon.Close();
                 return null;
             }
         }
@@ -1171,7 +1187,7 @@ namespace VELNOLIA.Middle
                 DataTable dt = Search(ResumeID, "ID", "Resume_UserMessage", "*");
                 if (dt != null)
                 {
-                    if (dt.Rows[0][1] != "Male_Default.jpg" && dt.Rows[0][1] != string.Empty && dt.Rows[0][1] != null)
+                    if (dt.Rows[0][1] != null && dt.Rows[0][1].ToString() != "Male_Default.jpg" && dt.Rows[0][1].ToString() != string.Empty)
                         strAfterPath = strAfterPath + dt.Rows[0][1];
                     else
                         strAfterPath = strPath + dt.Rows[0][1];
