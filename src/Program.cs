@@ -58,6 +58,22 @@ namespace VELNOLIA
         public static System.Drawing.Text.PrivateFontCollection p_Font = new System.Drawing.Text.PrivateFontCollection();
 
         /// <summary>
+        /// Collection behind the fonts returned by SetFont; kept for the whole run so those fonts keep their family.
+        /// </summary>
+        private static System.Drawing.Text.PrivateFontCollection pfc_Xihei = null;
+
+        private static System.Drawing.Text.PrivateFontCollection XiheiFonts()
+        {
+            if (pfc_Xihei == null)
+            {
+                System.Drawing.Text.PrivateFontCollection pfc = new System.Drawing.Text.PrivateFontCollection();
+                pfc.AddFontFile(Application.StartupPath + "\\GZZY\\Font\\STXIHEI.TTF");
+                pfc_Xihei = pfc;
+            }
+            return pfc_Xihei;
+        }
+
+        /// <summary>
         /// The program's version and code, sent with the upgrade request.
         /// </summary>
         public static string strVersion = "1.0.0.0";
@@ -78,8 +94,7 @@ namespace VELNOLIA
             float myFontSize = 9;
             System.Drawing.FontStyle myFontStyle = System.Drawing.FontStyle.Regular;
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = new System.Drawing.Text.PrivateFontCollection();
-            pfc_Test.AddFontFile(Application.StartupPath + "\\GZZY\\Font\\STXIHEI.TTF");
+            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
             font_Test = new System.Drawing.Font(pfc_Test.Families[0], myFontSize, myFontStyle);
 
             return font_Test;
@@ -94,8 +109,7 @@ namespace VELNOLIA
             float myFontSize = FontSize;
             System.Drawing.FontStyle myFontStyle = System.Drawing.FontStyle.Regular;
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = new System.Drawing.Text.PrivateFontCollection();
-            pfc_Test.AddFontFile(Application.StartupPath + "\\GZZY\\Font\\STXIHEI.TTF");
+            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
             font_Test = new System.Drawing.Font(pfc_Test.Families[0], myFontSize, myFontStyle);
 
             return font_Test;
@@ -108,8 +122,7 @@ namespace VELNOLIA
         public static Font SetFont(float FontSize, System.Drawing.FontStyle fs)
         {
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = new System.Drawing.Text.PrivateFontCollection();
-            pfc_Test.AddFontFile(Application.StartupPath + "\\GZZY\\Font\\STXIHEI.TTF");
+            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
             font_Test = new System.Drawing.Font(pfc_Test.Families[0], FontSize, fs);
 
             return font_Test;
