@@ -369,7 +369,7 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
             object[] results = this.Invoke("DestroyUserCache", new object[] {
                         pwd});
             DestroyUserCacheResult = ((bool)(results[0]));
-            DestroyUserCacheResultSpecified = ((bool)(results[0]));
+            DestroyUserCacheResultSpecified = ((bool)(results[1]));
         }
         
         public void DestroyUserCacheAsync(string pwd) {
@@ -472,14 +472,14 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://tempuri.org/IJobService/DeleteFavorites", Use=System.Web.Services.Description.SoapBindingUse.Literal, RequestNamespace="http://tempuri.org/", ResponseNamespace="http://tempuri.org/", ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         public void DeleteFavorites([System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string ID, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string username, [System.Xml.Serialization.XmlElementAttribute(IsNullable=true)] string pwd, out bool DeleteFavoritesResult, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool DeleteFavoritesResultSpecified) {
             // ID, username and pwd are sent in this order, and the server receives them as the
-            // wrapped request elements of the same names. Both outputs are then read from
-            // results[0].
+            // wrapped request elements of the same names. The outputs are then read from
+            // results[0] and results[1].
             object[] results = this.Invoke("DeleteFavorites", new object[] {
                         ID,
                         username,
                         pwd});
             DeleteFavoritesResult = ((bool)(results[0]));
-            DeleteFavoritesResultSpecified = ((bool)(results[0]));
+            DeleteFavoritesResultSpecified = ((bool)(results[1]));
         }
         
         public void DeleteFavoritesAsync(string ID, string username, string pwd) {
