@@ -249,7 +249,7 @@ namespace VELNOLIA.ServiceJob
             // Only two values are sent; the out parameters are filled from the response.
             object[] results = this.Invoke("CheckUpgrade", new object[] { Version, pwd });
             CheckUpgradeResult = ((bool)(results[0]));
-            CheckUpgradeResultSpecified = ((bool)(results[0]));
+            CheckUpgradeResultSpecified = ((bool)(results[1]));
         }
         
         public void CheckUpgradeAsync(string Version, string pwd)
@@ -355,7 +355,7 @@ namespace VELNOLIA.ServiceJob
             // through the out value.
             object[] results = this.Invoke("UploadResumeWeb", new object[] { bs, ext, username, pwd });
             UploadResumeWebResult = ((bool)(results[0]));
-            UploadResumeWebResultSpecified = ((bool)(results[0]));
+            UploadResumeWebResultSpecified = ((bool)(results[1]));
         }
         
         public void UploadResumeWebAsync(byte[] bs, string ext, string username, string pwd)
