@@ -830,11 +830,11 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
             }
             else
             {
-                // This uses the same split as for industries, so "A + B" yields "A " and " B" with
-                // the spaces kept.
+                // This uses the same split as for industries, but each part is trimmed, so "A + B"
+                // yields "A" and "B".
                 for (var i = 0; i < kryptonButton3.Text.Split('+').Length; i++)
                 {
-                    frmSelectedJobType.ListItems.Add(kryptonButton3.Text.Split('+')[i]);
+                    frmSelectedJobType.ListItems.Add(kryptonButton3.Text.Split('+')[i].Trim());
                     frmSelectedJobType.CheckboxHide();
                 }
                 var listIt = new List<string>();
@@ -928,8 +928,9 @@ namespace VELNOLIA.UserControls.ManageUC.ResumeUC
 
         private void textBox2_Enter(object sender, EventArgs e)
         {
-            // The box is cleared on every focus entry, not only while the hint text is showing.
-            textBox2.Text = "";
+            // The box is cleared on focus entry only while the hint text is showing.
+            if (textBox2.Text == "未找到合适职能可在此填写")
+                textBox2.Text = "";
         }
 
         private void SetFont()
