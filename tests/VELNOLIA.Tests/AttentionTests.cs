@@ -61,6 +61,9 @@ namespace VELNOLIA.Tests
                 JobAttentionListUC row = uc.lstAttentioninfos.Single(r => !r.IsDisposed && r.lblJobid.Text == "4");
                 Assert.Equal(new[] { "Java开发工程师", "10000-14999" }, new[] { row.lbl1.Text, row.lbl3.Text });
                 Assert.False(row.lbl4.Visible);
+                row.chkSelectitem.Checked = true;
+                Click(uc, "btnDelete");
+                Assert.Equal(new[] { "1" }, Ui.Get<Panel>(uc, "pnlShowListbody").Controls.OfType<JobAttentionListUC>().Select(r => r.lblJobid.Text));
             }));
         }
 

@@ -211,6 +211,8 @@ namespace VELNOLIA.UserControls.SearchUC
                 pnlShowListbody.Controls.Remove(li[i]);
                 li[i].Dispose();
             }
+            lstAttentioninfos.Clear();
+            lstRemarkcontent.Clear();
             foreach (Control ctl in pnlListhead2.Controls)
             {
                 if (ctl.Name != "lbl0" && ctl.Name != "picSline0")
@@ -1351,7 +1353,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
                             }
                             lstAttentioninfos.Remove(lstAttentioninfos[i]);
-                            lstRemarkcontent.Remove(lstRemarkcontent[i]);
+                            lstRemarkcontent.RemoveAt(i);
                             break;
                         }
 
