@@ -250,7 +250,7 @@ namespace VELNOLIA.UserControls.SearchUC
 
         /// <summary>
         /// Shared by all ten saved-search links; reloads the stored criteria and condition views,
-        /// then calls Search().
+        /// then runs the query with them.
         /// </summary>
         private void llblSearchname1_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
         {
@@ -269,7 +269,7 @@ namespace VELNOLIA.UserControls.SearchUC
             // Stored as "name,value|name,value": '|' separates entries and the first comma splits
             // Name from Value. For example, "A,1|B,2" opens two condition views, A with 1 and B
             // with 2.
-            object[] objs_jobTypes = ((string)dt.Rows[0]["SearchItemJobTypes"]).Split('|');
+            object[] objs_jobTypes = ((string)dt.Rows[0]["SearchItemJobTypes"]).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
 
             for (int i = 0; i < objs_jobTypes.Length; i++)
             {
@@ -283,7 +283,7 @@ namespace VELNOLIA.UserControls.SearchUC
                 OpenWindow.Open(this.uc.PNLCONDITION, new ShowSearchJobTypeUC(ob));
             }
 
-            object[] objs_industryTypes = ((string)dt.Rows[0]["SearchItemIndustryTypes"]).Split('|');
+            object[] objs_industryTypes = ((string)dt.Rows[0]["SearchItemIndustryTypes"]).Split(new[] { '|' }, StringSplitOptions.RemoveEmptyEntries);
             for (int i = 0; i < objs_industryTypes.Length; i++)
             {
                 object ob = new { Name = ((object[])((string)objs_industryTypes[i]).Split(','))[0], Value = ((object[])((string)objs_industryTypes[i]).Split(','))[1] };
@@ -295,7 +295,10 @@ namespace VELNOLIA.UserControls.SearchUC
                 // Opens one condition view per stored industry type.
                 OpenWindow.Open(this.uc.PNLCONDITION, new ShowSearchIndustryTypeUC(ob));
             }
-            Search();
+            this.uc.PNLSEARCHCOMPANYDETAIL.lblMessage.Text = "与您开启求职桥梁，正在为您搜索合适的职位";
+            this.uc.PNLSEARCHCOMPANYDETAIL.UserControlSearchProgressWheel.ProgressColor = Color.FromArgb(212, 33, 36);
+            this.uc.PNLSEARCHCOMPANYDETAIL.SearchProgressWheel.Start();
+            this.uc.selectSqlString();
         }
         //更多搜索---->下载手机客户端
         private void llblMorenewsearch_LinkClicked(object sender, LinkLabelLinkClickedEventArgs e)
@@ -462,12 +465,14 @@ namespace VELNOLIA.UserControls.SearchUC
                 else
                 { item_model.SearchItemPublishedTimeCode = "0"; }
                 if (cbox_jobStyle.Text != "不限")
-                { item_model.SearchItemJobStyleCode = ((dynamic)cbox_jobStyle.Items[cbox_jobStyle.SelectedIndex]).Value; };
+                { item_model.SearchItemJobStyleCode = ((dynamic)cbox_jobStyle.Items[cbox_jobStyle.SelectedIndex]).Value; }
+                else
+                { item_model.SearchItemJobStyleCode = "0"; }
                 if (cbox_companyNature.Text != "不限")
                 { item_model.SearchItemCompanyNatureCode = ((dynamic)cbox_companyNature.Items[cbox_companyNature.SelectedIndex]).Value; }
                 else
                 { item_model.SearchItemCompanyNatureCode = "0"; }
-                item_model.SearchItemProvinceCode = ((dynamic)cbox_province.Items[cbox_province.SelectedIndex]).Value;
+                item_model.SearchItemProvinceCode = cbox_province.SelectedIndex > 0 ? ((dynamic)cbox_province.Items[cbox_province.SelectedIndex]).Value : "0";
                 if (cbox_city.Text != "不限")
                 { item_model.SearchItemCityCode = ((dynamic)cbox_city.Items[cbox_city.SelectedIndex]).Value; }
                 else
