@@ -355,15 +355,14 @@ namespace VELNOLIA
                 Microsoft.Office.Interop.Word.Document currentDoc = (Microsoft.Office.Interop.Word.Document)docsType.InvokeMember("Open", System.Reflection.BindingFlags.InvokeMethod, null, docs, new Object[] { wordFileName, true, true });
                 Type currentDocType = currentDoc.GetType();
                 // Dropping the last three characters and appending "htm" turns "D:\t\cv.doc" into
-                // "D:\t\cv.htm". Replace then changes every "doc" in the whole path, so a folder
-                // named "docs" becomes "htmls".
-                string wordStr = (wordFileName.ToString().Substring(0, wordFileName.ToString().Length - 3) + "htm").Replace("doc", "html");          //存放转换的结果
+                // "D:\t\cv.htm". Replace then changes "doc" in the file name only, and the folders
+                // are kept.
+                string wordStr = Path.Combine(Path.GetDirectoryName(wordFileName.ToString()), Path.GetFileName(wordFileName.ToString().Substring(0, wordFileName.ToString().Length - 3) + "htm").Replace("doc", "html"));          //存放转换的结果
                 object outPutFileName = wordStr;   //这个变数是转成 html 的时候存放的档名，
                 // Filtered HTML leaves out Office-specific markup, so the embedded browser can
                 // render the output.
                 currentDocType.InvokeMember("SaveAs", System.Reflection.BindingFlags.InvokeMethod, null, currentDoc, new object[] { outPutFileName, Microsoft.Office.Interop.Word.WdSaveFormat.wdFormatFilteredHTML });
                 currentDocType.InvokeMember("Close", System.Reflection.BindingFlags.InvokeMethod, null, currentDoc, null);
-                wordType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, currentWord, null);
                 return outPutFileName.ToString();
             }
             catch (Exception e)
@@ -371,6 +370,16 @@ namespace VELNOLIA
                 // An empty string means conversion failed, and the caller then leaves the browser
                 // unset.
                 return "";
+            }
+            finally
+            {
+                try
+                {
+                    wordType.InvokeMember("Quit", System.Reflection.BindingFlags.InvokeMethod, null, currentWord, null);
+                }
+                catch
+                {
+                }
             }
             #endregion
         }
@@ -443,10 +452,10 @@ namespace VELNOLIA
             }
             string tempDir = Application.StartupPath + "\\temp_file_directory";
             string zipFile = tempDir + "\\" + path;
-            // Only the exact text ".rar" is stripped here, and only ".ZIP" in upper case on the
-            // next line. For "a.ZIP" the zip is written to temp\a.ZIP and unpacked into temp\a.
-            string rarDir = tempDir + "\\" + path.Replace(".rar", "");
-            string unzipDir = tempDir + "\\" + path.Replace(".ZIP", "");
+            // The extension is stripped whatever its case. For "a.ZIP" the zip is written to
+            // temp\a.ZIP and unpacked into temp\a.
+            string rarDir = tempDir + "\\" + Path.ChangeExtension(path, null);
+            string unzipDir = tempDir + "\\" + Path.ChangeExtension(path, null);
             // The name in path comes from the caller and is joined onto the temp folder, so all
             // three derived paths must resolve inside it. Otherwise nothing is written or unpacked
             // and the window closes.
@@ -479,15 +488,22 @@ namespace VELNOLIA
                     if (filename.EndsWith(".xls"))//Excel
                     {
                         Excel.Application app = new Excel.ApplicationClass();
-                        app.Visible = false;
-                        object missing2 = System.Reflection.Missing.Value;
-                        Excel._Workbook workbook1 = app.Workbooks.Open(filename, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2);
-                        string path1 = filename.Substring(0, filename.LastIndexOf(".")) + ".html";
-                        object missing = Excel.XlFileFormat.xlHtml;
-                        workbook1.SaveAs(path1, missing, missing2, missing2, missing2, missing2, Excel.XlSaveAsAccessMode.xlExclusive, missing2, missing2, missing2, missing2, missing2);
-                        // Excel is ended by killing its process after SaveAs. The HTML file is
-                        // already on disk when the browser loads it.
-                        killExcel(app);
+                        string path1;
+                        try
+                        {
+                            app.Visible = false;
+                            object missing2 = System.Reflection.Missing.Value;
+                            Excel._Workbook workbook1 = app.Workbooks.Open(filename, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2, missing2);
+                            path1 = filename.Substring(0, filename.LastIndexOf(".")) + ".html";
+                            object missing = Excel.XlFileFormat.xlHtml;
+                            workbook1.SaveAs(path1, missing, missing2, missing2, missing2, missing2, Excel.XlSaveAsAccessMode.xlExclusive, missing2, missing2, missing2, missing2, missing2);
+                        }
+                        finally
+                        {
+                            // Excel is ended by killing its process after SaveAs. The HTML file is
+                            // already on disk when the browser loads it.
+                            killExcel(app);
+                        }
                         Uri uri = new Uri(path1);
                         this.webBrowser1.Url = uri;
                     }
