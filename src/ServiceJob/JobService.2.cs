@@ -13,253 +13,253 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
             // The same pattern is used for every completion event below.
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ba += value;
+                this.reSumeTitleContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ba -= value;
+                this.reSumeTitleContrastCompletedHandler -= value;
             }
         }
         
         public event CityCivilContrastCompletedEventHandler CityCivilContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bb += value;
+                this.cityCivilContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bb -= value;
+                this.cityCivilContrastCompletedHandler -= value;
             }
         }
         
         public event GetTopThreeCompletedEventHandler GetTopThreeCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bc += value;
+                this.getTopThreeCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bc -= value;
+                this.getTopThreeCompletedHandler -= value;
             }
         }
         
         public event ProvinceCivilContrastCompletedEventHandler ProvinceCivilContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bd += value;
+                this.provinceCivilContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bd -= value;
+                this.provinceCivilContrastCompletedHandler -= value;
             }
         }
         
         public event GetGWYDataCompletedEventHandler GetGWYDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.be += value;
+                this.getGWYDataCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.be -= value;
+                this.getGWYDataCompletedHandler -= value;
             }
         }
         
         public event GetSYDWDataCompletedEventHandler GetSYDWDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bf += value;
+                this.getSYDWDataCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bf -= value;
+                this.getSYDWDataCompletedHandler -= value;
             }
         }
         
         public event GetSQCGDataCompletedEventHandler GetSQCGDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bg += value;
+                this.getSQCGDataCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bg -= value;
+                this.getSQCGDataCompletedHandler -= value;
             }
         }
         
         public event GetPKXXDataCompletedEventHandler GetPKXXDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bh += value;
+                this.getPKXXDataCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bh -= value;
+                this.getPKXXDataCompletedHandler -= value;
             }
         }
         
         public event GetZXDataCompletedEventHandler GetZXDataCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bi += value;
+                this.getZXDataCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bi -= value;
+                this.getZXDataCompletedHandler -= value;
             }
         }
         
         public event DownLoadFileCompletedEventHandler DownLoadFileCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bj += value;
+                this.downLoadFileCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bj -= value;
+                this.downLoadFileCompletedHandler -= value;
             }
         }
         
         public event GetNewsInfoCompletedEventHandler GetNewsInfoCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bk += value;
+                this.getNewsInfoCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bk -= value;
+                this.getNewsInfoCompletedHandler -= value;
             }
         }
         
         public event GetHotSeachCompletedEventHandler GetHotSeachCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bl += value;
+                this.getHotSeachCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bl -= value;
+                this.getHotSeachCompletedHandler -= value;
             }
         }
         
         public event GetJobsInfosCompletedEventHandler GetJobsInfosCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bm += value;
+                this.getJobsInfosCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bm -= value;
+                this.getJobsInfosCompletedHandler -= value;
             }
         }
         
         public event AutoUpgradeCompletedEventHandler AutoUpgradeCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bn += value;
+                this.autoUpgradeCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bn -= value;
+                this.autoUpgradeCompletedHandler -= value;
             }
         }
         
         public event CheckUpgradeCompletedEventHandler CheckUpgradeCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bo += value;
+                this.checkUpgradeCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bo -= value;
+                this.checkUpgradeCompletedHandler -= value;
             }
         }
         
         public event GetHotJobsCompletedEventHandler GetHotJobsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bp += value;
+                this.getHotJobsCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bp -= value;
+                this.getHotJobsCompletedHandler -= value;
             }
         }
         
         public event UploadPictureCompletedEventHandler UploadPictureCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bq += value;
+                this.uploadPictureCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bq -= value;
+                this.uploadPictureCompletedHandler -= value;
             }
         }
         
         public event UploadResumeWebCompletedEventHandler UploadResumeWebCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.br += value;
+                this.uploadResumeWebCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.br -= value;
+                this.uploadResumeWebCompletedHandler -= value;
             }
         }
         
         public event UpLoadErrorCompletedEventHandler UpLoadErrorCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bt += value;
+                this.upLoadErrorCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bt -= value;
+                this.upLoadErrorCompletedHandler -= value;
             }
         }
         
         public event ActivateCompletedEventHandler ActivateCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bu += value;
+                this.activateCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bu -= value;
+                this.activateCompletedHandler -= value;
             }
         }
         
         public event GetStateCompletedEventHandler GetStateCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bv += value;
+                this.getStateCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bv -= value;
+                this.getStateCompletedHandler -= value;
             }
         }
         
         public event GetGIDCompletedEventHandler GetGIDCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bw += value;
+                this.getGIDCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bw -= value;
+                this.getGIDCompletedHandler -= value;
             }
         }
         
         public event HeartbeatCompletedEventHandler HeartbeatCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.bx += value;
+                this.heartbeatCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.bx -= value;
+                this.heartbeatCompletedHandler -= value;
             }
         }
         
@@ -319,12 +319,12 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         /// outcome is dropped, including any server error or cancellation.
         /// </summary>
         private void OnChangeCacheOperationCompleted(object arg) {
-            if ((this.i != null)) {
+            if ((this.changeCacheCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results, Error, Cancelled and UserState are forwarded unchanged. If the call
                 // failed or was cancelled, reading the result from the event arguments throws
                 // instead of returning a value. Handlers should test Error and Cancelled first.
-                this.i(this, new ChangeCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.changeCacheCompletedHandler(this, new ChangeCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -356,9 +356,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnCreateUserCacheOperationCompleted(object arg) {
-            if ((this.k != null)) {
+            if ((this.createUserCacheCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.k(this, new CreateUserCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.createUserCacheCompletedHandler(this, new CreateUserCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -389,9 +389,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnDestroyUserCacheOperationCompleted(object arg) {
-            if ((this.l != null)) {
+            if ((this.destroyUserCacheCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.l(this, new DestroyUserCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.destroyUserCacheCompletedHandler(this, new DestroyUserCacheCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -419,11 +419,11 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnloadConnstrOperationCompleted(object arg) {
-            if ((this.m != null)) {
+            if ((this.loadConnstrCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // With no result to carry, the plain AsyncCompletedEventArgs is raised, so
                 // handlers see only Error, Cancelled and UserState.
-                this.m(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.loadConnstrCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -463,9 +463,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnAddFavoritesOperationCompleted(object arg) {
-            if ((this.n != null)) {
+            if ((this.addFavoritesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.n(this, new AddFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addFavoritesCompletedHandler(this, new AddFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -501,9 +501,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnDeleteFavoritesOperationCompleted(object arg) {
-            if ((this.o != null)) {
+            if ((this.deleteFavoritesCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.o(this, new DeleteFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.deleteFavoritesCompletedHandler(this, new DeleteFavoritesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -543,9 +543,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         /// arrives do not see it.
         /// </summary>
         private void OnAddUserSeachOperationCompleted(object arg) {
-            if ((this.q != null)) {
+            if ((this.addUserSeachCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.q(this, new AddUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.addUserSeachCompletedHandler(this, new AddUserSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

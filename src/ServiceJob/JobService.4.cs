@@ -52,7 +52,7 @@ namespace VELNOLIA.ServiceJob
         
         private void OnGetZXDataOperationCompleted(object arg)
         {
-            if ((this.bi != null))
+            if ((this.getZXDataCompletedHandler != null))
             {
                 // InvokeAsync always hands its completion callback an InvokeCompletedEventArgs, so
                 // this cast holds for every call started above.
@@ -60,7 +60,7 @@ namespace VELNOLIA.ServiceJob
                 // Errors and cancellation are forwarded in the event arguments instead of being
                 // thrown here. A failed asynchronous call surfaces only to whoever handles the
                 // completion.
-                this.bi(this, new GetZXDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getZXDataCompletedHandler(this, new GetZXDataCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -96,10 +96,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnDownLoadFileOperationCompleted(object arg)
         {
-            if ((this.bj != null))
+            if ((this.downLoadFileCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bj(this, new DownLoadFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.downLoadFileCompletedHandler(this, new DownLoadFileCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -128,10 +128,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnGetNewsInfoOperationCompleted(object arg)
         {
-            if ((this.bk != null))
+            if ((this.getNewsInfoCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bk(this, new GetNewsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getNewsInfoCompletedHandler(this, new GetNewsInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -160,10 +160,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnGetHotSeachOperationCompleted(object arg)
         {
-            if ((this.bl != null))
+            if ((this.getHotSeachCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bl(this, new GetHotSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHotSeachCompletedHandler(this, new GetHotSeachCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,10 +197,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnGetJobsInfosOperationCompleted(object arg)
         {
-            if ((this.bm != null))
+            if ((this.getJobsInfosCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bm(this, new GetJobsInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getJobsInfosCompletedHandler(this, new GetJobsInfosCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -232,10 +232,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnAutoUpgradeOperationCompleted(object arg)
         {
-            if ((this.bn != null))
+            if ((this.autoUpgradeCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bn(this, new AutoUpgradeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.autoUpgradeCompletedHandler(this, new AutoUpgradeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,10 +268,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnCheckUpgradeOperationCompleted(object arg)
         {
-            if ((this.bo != null))
+            if ((this.checkUpgradeCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bo(this, new CheckUpgradeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.checkUpgradeCompletedHandler(this, new CheckUpgradeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -300,10 +300,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnGetHotJobsOperationCompleted(object arg)
         {
-            if ((this.bp != null))
+            if ((this.getHotJobsCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bp(this, new GetHotJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getHotJobsCompletedHandler(this, new GetHotJobsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -337,10 +337,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnUploadPictureOperationCompleted(object arg)
         {
-            if ((this.bq != null))
+            if ((this.uploadPictureCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bq(this, new UploadPictureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadPictureCompletedHandler(this, new UploadPictureCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -374,10 +374,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnUploadResumeWebOperationCompleted(object arg)
         {
-            if ((this.br != null))
+            if ((this.uploadResumeWebCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.br(this, new UploadResumeWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.uploadResumeWebCompletedHandler(this, new UploadResumeWebCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -414,10 +414,10 @@ namespace VELNOLIA.ServiceJob
         
         private void OnUpLoadErrorOperationCompleted(object arg)
         {
-            if ((this.bt != null))
+            if ((this.upLoadErrorCompletedHandler != null))
             {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bt(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.upLoadErrorCompletedHandler(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

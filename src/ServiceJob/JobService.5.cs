@@ -110,9 +110,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnGetGIDOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.getGIDCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new GetGIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getGIDCompletedHandler(this, new GetGIDCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -166,9 +166,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnGetStateOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.getStateCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new GetStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getStateCompletedHandler(this, new GetStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -197,9 +197,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnGetTopThreeOperationCompleted(object arg) {
-            if ((this.bc != null)) {
+            if ((this.getTopThreeCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bc(this, new GetTopThreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.getTopThreeCompletedHandler(this, new GetTopThreeCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -226,9 +226,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnHeartbeatOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.heartbeatCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new HeartbeatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.heartbeatCompletedHandler(this, new HeartbeatCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -424,9 +424,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnCityCivilContrastOperationCompleted(object arg) {
-            if ((this.bb != null)) {
+            if ((this.cityCivilContrastCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bb(this, new CityCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.cityCivilContrastCompletedHandler(this, new CityCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -455,9 +455,9 @@ public partial class JobService : System.Web.Services.Protocols.SoapHttpClientPr
         }
         
         private void OnProvinceCivilContrastOperationCompleted(object arg) {
-            if ((this.bd != null)) {
+            if ((this.provinceCivilContrastCompletedHandler != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bd(this, new ProvinceCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.provinceCivilContrastCompletedHandler(this, new ProvinceCivilContrastCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

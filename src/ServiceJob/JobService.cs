@@ -141,81 +141,81 @@ namespace VELNOLIA.ServiceJob {
         
         private bool useDefaultCredentialsSetExplicitly;
         
-        private ChangeCacheCompletedEventHandler i;
+        private ChangeCacheCompletedEventHandler changeCacheCompletedHandler;
         
-        private CreateUserCacheCompletedEventHandler k;
+        private CreateUserCacheCompletedEventHandler createUserCacheCompletedHandler;
         
-        private DestroyUserCacheCompletedEventHandler l;
+        private DestroyUserCacheCompletedEventHandler destroyUserCacheCompletedHandler;
         
-        private loadConnstrCompletedEventHandler m;
+        private loadConnstrCompletedEventHandler loadConnstrCompletedHandler;
         
-        private AddFavoritesCompletedEventHandler n;
+        private AddFavoritesCompletedEventHandler addFavoritesCompletedHandler;
         
-        private DeleteFavoritesCompletedEventHandler o;
+        private DeleteFavoritesCompletedEventHandler deleteFavoritesCompletedHandler;
         
-        private AddUserSeachCompletedEventHandler q;
+        private AddUserSeachCompletedEventHandler addUserSeachCompletedHandler;
         
-        private SeachJobInfoCompletedEventHandler ap;
+        private SeachJobInfoCompletedEventHandler seachJobInfoCompletedHandler;
         
-        private SeachJobInfoFirstCompletedEventHandler aq;
+        private SeachJobInfoFirstCompletedEventHandler seachJobInfoFirstCompletedHandler;
         
-        private JobInfoDetailsCompletedEventHandler ar;
+        private JobInfoDetailsCompletedEventHandler jobInfoDetailsCompletedHandler;
         
-        private GetJobInfolittleCompletedEventHandler at;
+        private GetJobInfolittleCompletedEventHandler getJobInfolittleCompletedHandler;
         
-        private InterviewContrastCompletedEventHandler au;
+        private InterviewContrastCompletedEventHandler interviewContrastCompletedHandler;
         
-        private JobFavoritesContrastCompletedEventHandler av;
+        private JobFavoritesContrastCompletedEventHandler jobFavoritesContrastCompletedHandler;
         
-        private JobHistoryContrastCompletedEventHandler aw;
+        private JobHistoryContrastCompletedEventHandler jobHistoryContrastCompletedHandler;
         
-        private UserSeachContrastCompletedEventHandler ax;
+        private UserSeachContrastCompletedEventHandler userSeachContrastCompletedHandler;
         
-        private ReSumeTitleContrastCompletedEventHandler ba;
+        private ReSumeTitleContrastCompletedEventHandler reSumeTitleContrastCompletedHandler;
         
-        private CityCivilContrastCompletedEventHandler bb;
+        private CityCivilContrastCompletedEventHandler cityCivilContrastCompletedHandler;
         
-        private GetTopThreeCompletedEventHandler bc;
+        private GetTopThreeCompletedEventHandler getTopThreeCompletedHandler;
         
-        private ProvinceCivilContrastCompletedEventHandler bd;
+        private ProvinceCivilContrastCompletedEventHandler provinceCivilContrastCompletedHandler;
         
-        private GetGWYDataCompletedEventHandler be;
+        private GetGWYDataCompletedEventHandler getGWYDataCompletedHandler;
         
-        private GetSYDWDataCompletedEventHandler bf;
+        private GetSYDWDataCompletedEventHandler getSYDWDataCompletedHandler;
         
-        private GetSQCGDataCompletedEventHandler bg;
+        private GetSQCGDataCompletedEventHandler getSQCGDataCompletedHandler;
         
-        private GetPKXXDataCompletedEventHandler bh;
+        private GetPKXXDataCompletedEventHandler getPKXXDataCompletedHandler;
         
-        private GetZXDataCompletedEventHandler bi;
+        private GetZXDataCompletedEventHandler getZXDataCompletedHandler;
         
-        private DownLoadFileCompletedEventHandler bj;
+        private DownLoadFileCompletedEventHandler downLoadFileCompletedHandler;
         
-        private GetNewsInfoCompletedEventHandler bk;
+        private GetNewsInfoCompletedEventHandler getNewsInfoCompletedHandler;
         
-        private GetHotSeachCompletedEventHandler bl;
+        private GetHotSeachCompletedEventHandler getHotSeachCompletedHandler;
         
-        private GetJobsInfosCompletedEventHandler bm;
+        private GetJobsInfosCompletedEventHandler getJobsInfosCompletedHandler;
         
-        private AutoUpgradeCompletedEventHandler bn;
+        private AutoUpgradeCompletedEventHandler autoUpgradeCompletedHandler;
         
-        private CheckUpgradeCompletedEventHandler bo;
+        private CheckUpgradeCompletedEventHandler checkUpgradeCompletedHandler;
         
-        private GetHotJobsCompletedEventHandler bp;
+        private GetHotJobsCompletedEventHandler getHotJobsCompletedHandler;
         
-        private UploadPictureCompletedEventHandler bq;
+        private UploadPictureCompletedEventHandler uploadPictureCompletedHandler;
         
-        private UploadResumeWebCompletedEventHandler br;
+        private UploadResumeWebCompletedEventHandler uploadResumeWebCompletedHandler;
         
-        private UpLoadErrorCompletedEventHandler bt;
+        private UpLoadErrorCompletedEventHandler upLoadErrorCompletedHandler;
         
-        private ActivateCompletedEventHandler bu;
+        private ActivateCompletedEventHandler activateCompletedHandler;
         
-        private GetStateCompletedEventHandler bv;
+        private GetStateCompletedEventHandler getStateCompletedHandler;
         
-        private GetGIDCompletedEventHandler bw;
+        private GetGIDCompletedEventHandler getGIDCompletedHandler;
         
-        private HeartbeatCompletedEventHandler bx;
+        private HeartbeatCompletedEventHandler heartbeatCompletedHandler;
         
         public JobService() {
             this.Url = global::VELNOLIA.Properties.Settings.Default.VELNOLIA_ServiceJob_JobService;
@@ -255,77 +255,77 @@ namespace VELNOLIA.ServiceJob {
         public event ChangeCacheCompletedEventHandler ChangeCacheCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.i += value;
+                this.changeCacheCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.i -= value;
+                this.changeCacheCompletedHandler -= value;
             }
         }
         
         public event CreateUserCacheCompletedEventHandler CreateUserCacheCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.k += value;
+                this.createUserCacheCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.k -= value;
+                this.createUserCacheCompletedHandler -= value;
             }
         }
         
         public event DestroyUserCacheCompletedEventHandler DestroyUserCacheCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.l += value;
+                this.destroyUserCacheCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.l -= value;
+                this.destroyUserCacheCompletedHandler -= value;
             }
         }
         
         public event loadConnstrCompletedEventHandler loadConnstrCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.m += value;
+                this.loadConnstrCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.m -= value;
+                this.loadConnstrCompletedHandler -= value;
             }
         }
         
         public event AddFavoritesCompletedEventHandler AddFavoritesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.n += value;
+                this.addFavoritesCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.n -= value;
+                this.addFavoritesCompletedHandler -= value;
             }
         }
         
         public event DeleteFavoritesCompletedEventHandler DeleteFavoritesCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.o += value;
+                this.deleteFavoritesCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.o -= value;
+                this.deleteFavoritesCompletedHandler -= value;
             }
         }
         
         public event AddUserSeachCompletedEventHandler AddUserSeachCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.q += value;
+                this.addUserSeachCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.q -= value;
+                this.addUserSeachCompletedHandler -= value;
             }
         }
         
@@ -376,88 +376,88 @@ namespace VELNOLIA.ServiceJob {
         public event SeachJobInfoCompletedEventHandler SeachJobInfoCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ap += value;
+                this.seachJobInfoCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ap -= value;
+                this.seachJobInfoCompletedHandler -= value;
             }
         }
         
         public event SeachJobInfoFirstCompletedEventHandler SeachJobInfoFirstCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.aq += value;
+                this.seachJobInfoFirstCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.aq -= value;
+                this.seachJobInfoFirstCompletedHandler -= value;
             }
         }
         
         public event JobInfoDetailsCompletedEventHandler JobInfoDetailsCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ar += value;
+                this.jobInfoDetailsCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ar -= value;
+                this.jobInfoDetailsCompletedHandler -= value;
             }
         }
         
         public event GetJobInfolittleCompletedEventHandler GetJobInfolittleCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.at += value;
+                this.getJobInfolittleCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.at -= value;
+                this.getJobInfolittleCompletedHandler -= value;
             }
         }
         
         public event InterviewContrastCompletedEventHandler InterviewContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.au += value;
+                this.interviewContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.au -= value;
+                this.interviewContrastCompletedHandler -= value;
             }
         }
         
         public event JobFavoritesContrastCompletedEventHandler JobFavoritesContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.av += value;
+                this.jobFavoritesContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.av -= value;
+                this.jobFavoritesContrastCompletedHandler -= value;
             }
         }
         
         public event JobHistoryContrastCompletedEventHandler JobHistoryContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.aw += value;
+                this.jobHistoryContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.aw -= value;
+                this.jobHistoryContrastCompletedHandler -= value;
             }
         }
         
         public event UserSeachContrastCompletedEventHandler UserSeachContrastCompleted {
             [MethodImpl(MethodImplOptions.Synchronized)]
             add {
-                this.ax += value;
+                this.userSeachContrastCompletedHandler += value;
             }
             [MethodImpl(MethodImplOptions.Synchronized)]
             remove {
-                this.ax -= value;
+                this.userSeachContrastCompletedHandler -= value;
             }
         }
         
