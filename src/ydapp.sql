@@ -76,7 +76,7 @@ create table Resume_Work (ID integer, ResumeID integer, BeginYear integer, Begin
     EndMonth integer, CompanyName text, IndustryID integer, CompanyScale text, CompanyNature text,
     Departments text, Jobs text, Description text, SubmitTime text);
 
--- Résumés synced from the server (MainForm.4); ID is the server's ID.
+-- Résumés synced from the server (MainForm.ResumeSync); ID is the server's ID.
 create table UserInfo (ID text, PName text, UserID text, WorkYears text, PhotoPic text, Gradeor text,
     Industry text, Post text, AddDate text, Further text, DownLine text, State text, Sex text,
     CurrentWorkingPlace text, Birthday text, WorkingPlaceCode text, Nation text, NativePlace text,
@@ -92,7 +92,7 @@ create table WorkInfo (ID text, ResumeID text, CompanyName text, Industry text, 
     Description text, StartDate text, EndDate text, Leaving text, Reference text, AddDate text, State text,
     ResumeLanguage text, Remark text);
 
--- Job history and favourites (MainForm.3); favourites added from the followed jobs also fill the
+-- Job history and favourites (MainForm.Sync); favourites added from the followed jobs also fill the
 -- columns after UPDATE_DATE.
 create table My_Position (JOB_NO text, USERID text, COMPANY_NAME text, COMPANY_MASTER text, COMPANY_SCALE text,
     PRO_NATURE text, EMPLOYEE_NUM text, POSITION_NO text, POSITION_NAME text, PROVINCE_NAME text,
@@ -102,7 +102,7 @@ create table My_Favorites (JOB_NO text, USERID text, COMPANY_NAME text, COMPANY_
     URGENCY_DEGREE text, POSITION_TYPE text, UPDATE_DATE text, WAGE text, AGE text, SEX text, EDUCATION text,
     WORK_YEAR text, MAX_JID text, RSNO text, REMARK_ID text);
 
--- Civil service exams (MainForm.3).
+-- Civil service exams (MainForm.Sync).
 create table City_Civil_Servant (SerialNumber text, AllName text, ShowNumber text, Sex text, notes text,
     CityName text, SignUpTime text);
 create table Province_Civil_Servant (SerialNumber text, AllName text, ShowNumber text, Sex text, notes text,
