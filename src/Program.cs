@@ -94,8 +94,7 @@ namespace VELNOLIA
             float myFontSize = 9;
             System.Drawing.FontStyle myFontStyle = System.Drawing.FontStyle.Regular;
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
-            font_Test = new System.Drawing.Font(pfc_Test.Families[0], myFontSize, myFontStyle);
+            font_Test = new System.Drawing.Font(XiheiFonts().Families[0], myFontSize, myFontStyle);
 
             return font_Test;
 
@@ -109,8 +108,7 @@ namespace VELNOLIA
             float myFontSize = FontSize;
             System.Drawing.FontStyle myFontStyle = System.Drawing.FontStyle.Regular;
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
-            font_Test = new System.Drawing.Font(pfc_Test.Families[0], myFontSize, myFontStyle);
+            font_Test = new System.Drawing.Font(XiheiFonts().Families[0], myFontSize, myFontStyle);
 
             return font_Test;
 
@@ -122,8 +120,7 @@ namespace VELNOLIA
         public static Font SetFont(float FontSize, System.Drawing.FontStyle fs)
         {
             Font font_Test = null;
-            System.Drawing.Text.PrivateFontCollection pfc_Test = XiheiFonts();
-            font_Test = new System.Drawing.Font(pfc_Test.Families[0], FontSize, fs);
+            font_Test = new System.Drawing.Font(XiheiFonts().Families[0], FontSize, fs);
 
             return font_Test;
 

@@ -325,7 +325,7 @@ namespace VELNOLIA.Forms.PositionSearch
             {
                 jobInfoResult = e.Result;
             }
-            catch (Exception ex)
+            catch (Exception)
             {
                 MessageBoxEx.Show(Program.strNewWebservice_LodErr);
                 this.btnSearchInResults.Enabled = true;
