@@ -454,12 +454,11 @@ namespace VELNOLIA
             string zipFile = tempDir + "\\" + path;
             // The extension is stripped whatever its case. For "a.ZIP" the zip is written to
             // temp\a.ZIP and unpacked into temp\a.
-            string rarDir = tempDir + "\\" + Path.ChangeExtension(path, null);
             string unzipDir = tempDir + "\\" + Path.ChangeExtension(path, null);
-            // The name in path comes from the caller and is joined onto the temp folder, so all
-            // three derived paths must resolve inside it. Otherwise nothing is written or unpacked
+            // The name in path comes from the caller and is joined onto the temp folder, so both
+            // derived paths must resolve inside it. Otherwise nothing is written or unpacked
             // and the window closes.
-            if (!IsInsideDirectory(tempDir, zipFile) || !IsInsideDirectory(tempDir, rarDir) || !IsInsideDirectory(tempDir, unzipDir))
+            if (!IsInsideDirectory(tempDir, zipFile) || !IsInsideDirectory(tempDir, unzipDir))
             {
                 MessageBoxEx.Show("文件路径无效，请稍后与管理员联系！");
                 this.Close();
