@@ -805,8 +805,6 @@ namespace VELNOLIA.UserControls.SearchUC
                         ((MyJobAttentionUC)control).dtblSelectedJobinfo.Clear();
                         ((MyJobAttentionUC)control).pnlListhead2.Location = new Point(1, 0);
                         ((MyJobAttentionUC)control).chkSelectAllItems.CheckState = CheckState.Unchecked;
-                        ((MyJobAttentionUC)control).lstAttentioninfos.Clear();
-                        ((MyJobAttentionUC)control).lstRemarkcontent.Clear();
                         ((MyJobAttentionUC)control).showJobattentionInfor();
                         ((MyJobAttentionUC)control).blnFirstclick = true;
                         control.Visible = true;

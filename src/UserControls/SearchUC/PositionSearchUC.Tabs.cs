@@ -266,8 +266,6 @@ namespace VELNOLIA.UserControls.SearchUC
                     ((MyJobAttentionUC)con).dtblSelectedJobinfo.Clear();
                     ((MyJobAttentionUC)con).pnlListhead2.Location = new Point(1, 0);
                     ((MyJobAttentionUC)con).chkSelectAllItems.CheckState = System.Windows.Forms.CheckState.Unchecked;
-                    ((MyJobAttentionUC)con).lstAttentioninfos.Clear();
-                    ((MyJobAttentionUC)con).lstRemarkcontent.Clear();
                     ((MyJobAttentionUC)con).showJobattentionInfor();
                     ((MyJobAttentionUC)con).blnFirstclick = true;
                     // The existing view is refilled before it is shown, so it reflects the current
