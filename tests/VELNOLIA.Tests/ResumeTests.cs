@@ -105,7 +105,7 @@ namespace VELNOLIA.Tests
         }
 
         [Fact]
-        public void A_resume_without_the_name_is_refused_with_its_message()
+        public void A_resume_without_the_name_or_with_a_name_already_used_is_refused_with_its_message()
         {
             OnResumePage(page =>
             {
@@ -115,6 +115,14 @@ namespace VELNOLIA.Tests
                 Assert.Contains(AppAlert.Text_FAIL_LIST[9], Ui.Messages.Last());
                 Assert.Equal("NoResume", new JobService().GetTopThree(Program.UserID, Program.UserName, Program.UserPwd));
                 Assert.Equal(0, Local("Resume_UserMessage").Rows.Count);
+
+                OnNewResume(FillResume, null, "kryptonButton9_Click");
+                page.linkLabel1_LinkClicked(page, null);
+                OnNewResume(FillResume, null, "kryptonButton9_Click", "picColsebtn_Click");
+                page.linkLabel1_LinkClicked(page, null);
+                Ui.Pump(500);
+                Assert.Contains(AppAlert.Text_DELETE_LIST[14], Ui.Messages.Last());
+                Assert.Equal(1, Local("Resume_UserMessage").Rows.Count);
             });
         }
 

@@ -1,4 +1,4 @@
-using System;
+﻿using System;
 using System.Collections;
 using System.Collections.Generic;
 using System.Data;
@@ -112,7 +112,10 @@ namespace VELNOLIA.Forms.Manage.Resume
                     {
                         for (int i = 0; i < dt.Rows.Count; i++)
                             if (dt.Rows[i][0].ToString() == txt_resumename.Text)
+                            {
                                 MessageBoxEx.Show(AppAlert.Text_DELETE_LIST[14]);
+                                return;
+                            }
                     }
                     ll = new List<string>();
                     List<string> arr1 = new List<string>(); //存储简历数据数组
@@ -502,6 +505,7 @@ namespace VELNOLIA.Forms.Manage.Resume
                     {
 
                     }
+                    MessageBoxEx.Show(AppAlert.Text_DISEASE_LIST[2]);
                 }
                 #endregion
             }
