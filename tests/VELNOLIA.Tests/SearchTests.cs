@@ -88,6 +88,38 @@ namespace VELNOLIA.Tests
                 Assert.Equal(new[] { "前端页面工程师", "UI设计工程师" }, Titles(l));
                 Assert.Equal(new[] { "11", "12" }, Rows(l).Select(r => r.label1.Text));
                 Assert.Equal("共12条 第2/2页", Pager(l));
+
+                // A jump with no page number stays on the page.
+                PageControl pager = Ui.Get<PageControl>(l, "pgCtl");
+                pager.txtaimpage.Text = "";
+                Ui.Call(l, "pgCtl_Con_BtnSkip_click", pager.linkskip, EventArgs.Empty);
+                Assert.Equal("共12条 第2/2页", Pager(l));
+            });
+        }
+
+        [Fact]
+        public void A_page_that_cannot_be_fetched_says_so_and_leaves_the_search_usable()
+        {
+            Home((f, uc) =>
+            {
+                FrmSearchList l = Results("工程师");
+                Ui.Get<JobService>(l, "client").Url = "http://127.0.0.1:1/JobService.asmx";
+                Ui.Call(l, "pgCtl_Con_BtnNext_click", Ui.Get<PageControl>(l, "pgCtl").btnnext, EventArgs.Empty);
+                Ui.Until(() => Ui.Messages.Count > 0);
+                Loaded(l);
+                Assert.True(Ui.Find<TreeView>(l, "tvwList").Enabled);
+                Ui.Until(() => !Ui.Find<Control>(l, "loadUC1").Visible);
+            });
+        }
+
+        [Fact]
+        public void A_foreign_joint_venture_type_finds_no_plain_joint_venture()
+        {
+            Home((f, uc) =>
+            {
+                Criteria(uc, "工程师");
+                Ui.Find<ComboBox>(uc, "cbox_companyNature").SelectedItem = "外商合资";
+                Assert.Empty(Modal(() => Ui.Call(uc, "btnSearch_Click", null, EventArgs.Empty)));
             });
         }
 

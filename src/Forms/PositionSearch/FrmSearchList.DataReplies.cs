@@ -322,6 +322,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 btnResearch.Enabled = true;
                 btnDeleteInResult.Enabled = true;
                 tvwList.Enabled = true;
+                blnIsAdded = true;
                 return;
             }
 

@@ -201,8 +201,11 @@ namespace VELNOLIA.Forms.PositionSearch
         /// <param name="e"></param>
         private void pgCtl_Con_BtnSkip_click(object sender, EventArgs e)
         {
-            // int.Parse throws on empty or non-numeric input from the page box.
-            pageIndex = int.Parse(pgCtl.txtaimpage.Text);
+            // Empty or non-numeric input in the page box leaves the page as it is.
+            int aimPage;
+            if (!int.TryParse(pgCtl.txtaimpage.Text, out aimPage))
+                return;
+            pageIndex = aimPage;
             if (pageIndex == curPageIndex)
                 return;
             // Any page number outside 1..totalPgnum jumps to the last page, not the first.
@@ -473,12 +476,17 @@ namespace VELNOLIA.Forms.PositionSearch
                 try
                 {
                     // Reading Result throws when the asynchronous call failed, so the message box
-                    // is shown and the method leaves with the controls still disabled.
+                    // is shown, the controls are enabled again and the page counts as loaded.
                     objResult = e.Result;
                 }
                 catch (Exception ee)
                 {
                     MessageBoxEx.Show("rebuildServer");
+                    this.btnSearchInResults.Enabled = true;
+                    this.btnResearch.Enabled = true;
+                    this.btnDeleteInResult.Enabled = true;
+                    this.tvwList.Enabled = true;
+                    this.blnIsAdded = true;
                     return;
                 }
 
@@ -554,6 +562,12 @@ namespace VELNOLIA.Forms.PositionSearch
             }
             catch (Exception e2)
             {
+                MessageBoxEx.Show(Program.strNewWebservice_LodErr);
+                this.btnSearchInResults.Enabled = true;
+                this.btnResearch.Enabled = true;
+                this.btnDeleteInResult.Enabled = true;
+                this.tvwList.Enabled = true;
+                this.blnIsAdded = true;
             }
         }
 

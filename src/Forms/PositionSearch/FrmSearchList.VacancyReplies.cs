@@ -332,6 +332,7 @@ namespace VELNOLIA.Forms.PositionSearch
                 this.btnResearch.Enabled = true;
                 this.btnDeleteInResult.Enabled = true;
                 this.tvwList.Enabled = true;
+                this.blnIsAdded = true;
                 return;
             }
             XmlDocument analysisXmlDoc = new XmlDocument();

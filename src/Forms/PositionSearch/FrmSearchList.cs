@@ -348,8 +348,13 @@ namespace VELNOLIA.Forms.PositionSearch
             catch (Exception er)
             {
                 // On failure the method returns before the history is updated, so a failed search
-                // is never saved.
+                // is never saved; the search controls are enabled again and the page counts as loaded.
                 MessageBoxEx.Show(StaticValue.str[89]/*"职位搜索最终方法调用出错"*/);
+                btnSearchInResults.Enabled = true;
+                btnResearch.Enabled = true;
+                btnDeleteInResult.Enabled = true;
+                tvwList.Enabled = true;
+                blnIsAdded = true;
                 return;
             }
             int total = recordsNum;//总数

@@ -40,11 +40,11 @@ namespace VELNOLIA.UserControls.SearchUC
             {
                 return "独资经营";
             }
-            else if (str.Contains("合作"))
+            else if (str.Contains("合作") && !str.Contains("外商"))
             {
                 return "合作经营";
             }
-            else if (str.Contains("合资"))
+            else if (str.Contains("合资") && !str.Contains("外商"))
             {
                 return "合资经营";
             }
