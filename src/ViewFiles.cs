@@ -537,13 +537,15 @@ namespace VELNOLIA
             {
                 try
                 {
-                    // Failures in writing or unpacking are reported to the service and not to the
-                    // user. A failure of that report is swallowed.
+                    // Failures in writing or unpacking are reported to the service; a failure of
+                    // that report is swallowed. The user is told and the window closes.
                     js.UpLoadErrorAsync("eDow人才智通系统-文件浏览异常：", ex.Message, DateTime.Now.ToString(), Program.UserName, Program.UserPwd);
                 }
                 catch (Exception eex)
                 {
                 }
+                MessageBoxEx.Show("文件解压失败，请稍后与管理员联系！");
+                this.Close();
             }
         }
     }
